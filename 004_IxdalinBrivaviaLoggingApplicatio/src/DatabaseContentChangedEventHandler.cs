@@ -1,0 +1,5 @@
+using System ;
+
+namespace Ixdalin.Brivavia.LoggingApplication.Library {
+    public delegate void DatabaseContentChangedEventHandler( object sender, EventArgs arguments ) ;
+}

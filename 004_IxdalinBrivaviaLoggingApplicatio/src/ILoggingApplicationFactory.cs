@@ -1,0 +1,7 @@
+namespace Ixdalin.Brivavia.LoggingApplication.Library
+{
+    public interface ILoggingApplicationFactory
+    {
+        ILoggingApplicationServer Create();
+    }
+}
