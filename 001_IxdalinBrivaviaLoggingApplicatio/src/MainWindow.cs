@@ -64,7 +64,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 		private const string   LOGGING_SERVER_VIEWER_OK   = "LoggingServerViewerOk";
 		private const string   NO_CONTACT_WITH_LOGGING_SERVER  = "NoContactWithLoggingServer";
 		private const string   FAILED_EVENT_HANDLING   = "FailedEventHandling";
-		private readonly string CONFIGURATION_FILE        = string.Format("{0}.config", Application.ExecutablePath.Replace(Application.StartupPath, "")).Trim(new char[] { '\\' });
+		private readonly string CONFIGURATION_FILE        = string.Format("{0}.config", Application.ExecutablePath.Replace(Application.StartupPath, "")).Trim(new char[] { '\\', '/' });
 		private const string   VIEWING_RECENT_EVENTS      = "ViewingRecentEvents";
 		private const string   VIEWING_HISTORICAL_EVENTS  = "ViewingHistoricalEvents";
 

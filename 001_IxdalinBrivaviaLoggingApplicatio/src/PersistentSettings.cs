@@ -23,11 +23,15 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 		private readonly Point	DEFAULT_LOCATION	= new Point(100, 100);
 
         /// <summary>
-        /// Created once when the class is first used; data is never assigned in the shown code, so
-        /// each access relies on the catch blocks until it is.
+        /// Created once when the class is first used; it reads the kept settings at once.
         /// </summary>
         private static readonly PersistentSettings singleton = new PersistentSettings();
         private PersistentData               data;
+
+		private PersistentSettings(){
+			data = new PersistentData();
+			Read();
+		}
 		
         public static PersistentSettings getInstance()
 		{

@@ -268,7 +268,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
         public CallEvent(IDiagEvent_V0220 idiagEvent, TOIActionType eventAction, int eventId)
             : base(idiagEvent, eventAction, eventId)
         {
-            this.group = Library.EventGroup.CALL;
+            this.group = Library.EventGroup.CallEvents;
 
             switch (this.type)
             {

@@ -49,7 +49,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
         {
             // The COM originators are released right after use. Each getter result must be
             // released exactly once, or the COM reference is kept alive.
-            group = EventGroup.Faults;
+            group = EventGroup.FaultEvents;
             acknowledgeTime = TranslateEventItem.EventDateTime(idiagEvent.getEventAckTime());
             resolveTime = TranslateEventItem.EventDateTime(idiagEvent.getEventResolveTime());
             resetTime = TranslateEventItem.EventDateTime(idiagEvent.getEventResetTime());

@@ -19,7 +19,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 		public GeneralEvent(IDiagEvent_V0220 idiagEvent, TOIActionType eventAction, int eventId) 
 			: base(idiagEvent, eventAction, eventId)
 		{
-			group = EventGroup.Event;
+			group = EventGroup.GeneralEvents;
 
 			// Specific information for the event.
 			switch(type) 

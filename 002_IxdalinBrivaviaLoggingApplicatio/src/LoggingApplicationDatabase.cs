@@ -189,7 +189,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server {
 				// Create an overflow folder in the same directory as the database with
 				// default name/path
 				this.overflowFilesWatcher = new FileSystemWatcher(ExpirationInformation.Default.OverflowFolder, string.Format("*.{0}", OVERFLOW_FILE_EXTENSION));
-				expirations.UpdateValue(EventGroup.CommonEvents, ExpirationsAccess.ExpirationColumns.OverflowFileFolder, ExpirationInformation.Default.OverflowFolder);
+				expirations.UpdateValue(EventGroup.AllEvents, ExpirationsAccess.ExpirationColumns.OverflowFileFolder, ExpirationInformation.Default.OverflowFolder);
 				this.events[(int) EventGroup.FaultEvents].OverflowFolder = ExpirationInformation.Default.OverflowFolder;
 				this.events[(int) EventGroup.GeneralEvents].OverflowFolder = ExpirationInformation.Default.OverflowFolder;
 				this.events[(int) EventGroup.CallEvents].OverflowFolder = ExpirationInformation.Default.OverflowFolder;

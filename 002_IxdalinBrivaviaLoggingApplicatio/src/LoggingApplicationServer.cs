@@ -72,6 +72,10 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server {
 		public int ResetAllFaultEvents()	{ return LoggingApplicationServerArray.getInstance().ResetAllFaultEvents(); }
 		public string[] SystemNames									{ get { return LoggingApplicationDatabase.getInstance().ConnectionsSystemNames; } }
 		/// <summary>
+		/// Returns the text the server logs as the status of a reset fault event.
+		/// </summary>
+		public string translateResetStatus() { return TranslateEventItem.Status(EventState.Reset); }
+		/// <summary>
 		/// Returns the current status of the server to the client.
 		/// </summary>
 		/// <param name="status">Texts describing the current status of the server.</param>

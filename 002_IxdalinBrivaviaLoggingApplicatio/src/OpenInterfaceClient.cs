@@ -262,7 +262,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                 if (action == TOIActionType.AT_DELETE)
                 {
                     // Deletes of diagnostic or system events are dropped without notifying anyone.
-                    if (networkEvent.Group == EventGroup.FaultEvent)
+                    if (networkEvent.Group == EventGroup.FaultEvents)
                     {
                         FaultEvent faultEvent = (FaultEvent)networkEvent;
 

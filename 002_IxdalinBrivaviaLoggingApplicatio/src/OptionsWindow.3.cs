@@ -396,7 +396,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
         #region ### overflow file folder ###
         private void overflowFileFolder_TextChanged(object sender, System.EventArgs e)
 		{
-            LoggingApplicationDatabase.getInstance().UpdateExpirationValue(EventGroup.OverflowFileSettings, ExpirationsAccess.ExpirationColumns.OverflowFileFolder, this.overflowFileFolder.Text);
+            LoggingApplicationDatabase.getInstance().UpdateExpirationValue(EventGroup.AllEvents, ExpirationsAccess.ExpirationColumns.OverflowFileFolder, this.overflowFileFolder.Text);
 		}
 
 		private void OverflowCriticalSizeError()
@@ -421,7 +421,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 			}
 
 			overflowCriticalSize.Modified = false;
-			LoggingApplicationDatabase.getInstance().UpdateExpirationValue(EventGroup.OverflowFileSettings, ExpirationsAccess.ExpirationColumns.OverflowFileCriticalSize, size);
+			LoggingApplicationDatabase.getInstance().UpdateExpirationValue(EventGroup.AllEvents, ExpirationsAccess.ExpirationColumns.OverflowFileCriticalSize, size);
 		}
 
 		private void overflowCriticalSize_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

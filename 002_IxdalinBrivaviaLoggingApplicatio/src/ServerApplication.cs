@@ -210,7 +210,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				LoggingApplicationDatabase.getInstance().CriticalSizeReached += new CriticalSizeReachedEventHandler(LoggingApplicationDatabase_CriticalSizeReached);
 
 				//The remoting server
-				string config = string.Format("{0}.config", Application.ExecutablePath.Replace(Application.StartupPath, "")).Trim(new char[] {'\\'});
+				string config = string.Format("{0}.config", Application.ExecutablePath.Replace(Application.StartupPath, "")).Trim(new char[] {'\\', '/'});
 				try
 				{
 					RemotingConfiguration.Configure(config);

@@ -16,6 +16,13 @@ namespace Ixdalin.Brivavia.LoggingApplication.Library {
         /// call events
         /// </summary>
         Call = 2,
-        All = 3
+        All = 3,
+        /// <summary>
+        /// the same groups under the names the server uses
+        /// </summary>
+        FaultEvents = Fault,
+        GeneralEvents = General,
+        CallEvents = Call,
+        AllEvents = All
     }
 }

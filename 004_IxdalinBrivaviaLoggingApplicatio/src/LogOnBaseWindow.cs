@@ -41,6 +41,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Library
         #endregion
         #region Methods
         /// <summary>
+        /// Handler of the ok button; a derived log-on window checks the user name and password here.
+        /// </summary>
+        protected virtual void ok_Click( object sender, System.EventArgs e )
+        {
+        }
+        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         protected override void Dispose( bool disposing )
@@ -94,6 +100,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Library
             this.ok.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.ok.Name = "ok";
             this.ok.UseVisualStyleBackColor = true;
+            this.ok.Click += new System.EventHandler(this.ok_Click);
             //
             // cancel button
             //
