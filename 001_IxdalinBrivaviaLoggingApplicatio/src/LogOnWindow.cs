@@ -15,6 +15,9 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 		public LogOnWindow()
 		{
 			StartPosition = FormStartPosition.CenterParent;
+			// The window closes from ok_Click alone: Mono closes a modal window as soon as a button
+			// sets its DialogResult, so a wrong password could not keep it open otherwise.
+			ok.DialogResult = DialogResult.None;
 			Text = string.Format("{0} {1}", Application.ProductName, this.Text);
 		}
 

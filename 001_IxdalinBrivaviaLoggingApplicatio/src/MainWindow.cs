@@ -1798,7 +1798,10 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 
 		private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			PrinterHelper printerHelper = new PrinterHelper(e.Graphics, TOP_MARGIN, printerYPosition);
+			// Mono's printer graphics measures and clips text in points, whatever the page unit:
+			// in points measuring, clipping and drawing agree. The page bounds are in 1/100 inch.
+			e.Graphics.PageUnit = GraphicsUnit.Point;
+			PrinterHelper printerHelper = new PrinterHelper(e.Graphics, TOP_MARGIN, printerYPosition, new RectangleF(0, 0, e.PageBounds.Width * 0.72F, e.PageBounds.Height * 0.72F));
 			Font rowFont    = new Font("Arial", 8, FontStyle.Bold | FontStyle.Italic);
 			Font headerFont = new Font("Arial", 8, FontStyle.Regular);
 			DataGrid viewGrid = null;

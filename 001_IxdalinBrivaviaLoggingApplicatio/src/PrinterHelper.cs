@@ -21,9 +21,16 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 		/// </summary>
 		private float				initialYOffset ;
 		
-		public PrinterHelper(Graphics graphics, float topMargin, float initialYOffset){
+		/// <summary>
+		/// The area printed on. Mono's printer graphics reports an empty visible clip, so the
+		/// page bounds stand in for it there.
+		/// </summary>
+		private RectangleF			clipBounds ;
+		
+		public PrinterHelper(Graphics graphics, float topMargin, float initialYOffset, RectangleF pageBounds){
 			this.graphics = graphics;
-			this.yPosition = graphics.VisibleClipBounds.Top + topMargin;
+			this.clipBounds = graphics.VisibleClipBounds.IsEmpty ? pageBounds : graphics.VisibleClipBounds;
+			this.yPosition = clipBounds.Top + topMargin;
 			this.topMargin = topMargin;
 			this.initialYOffset = initialYOffset;
 		}
@@ -46,12 +53,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 		}
 
 		public void PrintPageNumber( int pageNumber, Font font ){
-			float drawingWidth			= graphics.VisibleClipBounds.Width;
+			float drawingWidth			= clipBounds.Width;
 			string text 				= String.Format( "-{0}-", pageNumber.ToString() );
 			SizeF  stringSize			= graphics.MeasureString( text, font );
 			float x				 		= (drawingWidth - stringSize.Width) / 2.0f;
 			// Placed in the top margin, just above where content starts.
-			float y				 		= (graphics.VisibleClipBounds.Top + topMargin) - stringSize.Height;
+			float y				 		= (clipBounds.Top + topMargin) - stringSize.Height;
 			RectangleF stringBounds		= new RectangleF( x, y, stringSize.Width, stringSize.Height );
 
 			// draw footer
@@ -163,12 +170,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 
 					// A row taller than a whole page would loop forever here, since it never fits
 					// and is never skipped.
-					if( (currentYPosition + measuredArea.Height) > graphics.VisibleClipBounds.Height ){
+					if( (currentYPosition + measuredArea.Height) > clipBounds.Height ){
 						// no more space on this page - calculate the starting point for the next page
 						newPage					= true;
 						// Later pages restart at the top margin, unlike page 1 which starts at
 						// yPosition.
-						currentYPosition		= graphics.VisibleClipBounds.Top + topMargin;
+						currentYPosition		= clipBounds.Top + topMargin;
 						nrRequiredPages++;
 					}
 					else {
@@ -187,7 +194,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 		}
 
 		private SizeF DrawStringToPrinterInternal(string text, Font font, int fieldNumber, float[] fieldWidths, bool incrementYPos, bool measureOnly, bool wrapping){
-			float drawingWidth			= graphics.VisibleClipBounds.Width;
+			float drawingWidth			= clipBounds.Width;
 			// Column share of the printable width, e.g. 0.25 of 800 gives 200; zero-width columns
 			// are neither measured nor drawn.
 			float drawingWidth1			= drawingWidth * fieldWidths[ fieldNumber ];
@@ -325,10 +332,10 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 
 					measuredArea			= MeasureStringArrayOnPrinter( textArray, dataFont, relativeFieldWidths, true );
 
-					if( (currentYPosition + measuredArea.Height) > graphics.VisibleClipBounds.Height ){
+					if( (currentYPosition + measuredArea.Height) > clipBounds.Height ){
 						// no more space on this page - calculate the starting point for the next page
 						newPage					= true;
-						currentYPosition		= graphics.VisibleClipBounds.Top + topMargin;
+						currentYPosition		= clipBounds.Top + topMargin;
 						nrRequiredPages++;
 
 						if( nrRequiredPages == pageNumber ){

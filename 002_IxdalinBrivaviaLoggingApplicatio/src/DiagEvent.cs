@@ -70,15 +70,15 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
             TOIDiagEventGroup diagEventGroup = idiagEvent.getEventGroup();
             switch (diagEventGroup)
             {
-                case TOIDiagEventGroup.TOI_DIAG_EVENT_FAULT:
+                case TOIDiagEventGroup.OIDEG_FAULTEVENTGROUP:
                     retVal = new FaultEvent(idiagEvent, eventAction, eventId);
                     break;
 
-                case TOIDiagEventGroup.TOI_DIAG_EVENT_GENERAL:
+                case TOIDiagEventGroup.OIDEG_GENERALEVENTGROUP:
                     retVal = new GeneralEvent(idiagEvent, eventAction, eventId);
                     break;
 
-                case TOIDiagEventGroup.TOI_DIAG_EVENT_CALL:
+                case TOIDiagEventGroup.OIDEG_CALLEVENTGROUP:
                     retVal = new CallEvent(idiagEvent, eventAction, eventId);
                     break;
 

@@ -21,6 +21,14 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 			}
 		}
 
+		public string OverflowFile
+		{
+			get
+			{
+				return overflowFile;
+			}
+		}
+
 		#region Constants
 		/// <summary>
 		/// This is the maximum number of rows handled in one expiry pass.

@@ -200,27 +200,27 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                 case EventType.UnitReset:
                     switch (idiagEvent.getChipType())
                     {
-                        case TOIChipType.TOICT_CNM:
+                        case TOIChipType.OICT_CNM:
                             extraInformation = ServerApplication.getInstance().GetResourceString(CNM);
                             break;
 
-                        case TOIChipType.TOICT_CPU:
+                        case TOIChipType.OICT_MACHZ:
                             extraInformation = ServerApplication.getInstance().GetResourceString(CPU);
                             break;
 
-                        case TOIChipType.TOICT_MMP:
+                        case TOIChipType.OICT_MMP:
                             extraInformation = ServerApplication.getInstance().GetResourceString(MMP);
                             break;
 
-                        case TOIChipType.TOICT_UNKNOWN:
+                        case TOIChipType.OICT_UNKNOWN:
                             extraInformation = ServerApplication.getInstance().GetResourceString(UNKNOWN);
                             break;
 						
-					    case TOIChipType.TOICT_CCB:
+					    case TOIChipType.OICT_CCB:
                             extraInformation = ServerApplication.getInstance().GetResourceString(CCB);
                             break;
 
-                        case TOIChipType.TOICT_RCS:
+                        case TOIChipType.OICT_REMOTE:
                             extraInformation = ServerApplication.getInstance().GetResourceString(RCS);
                             break;
 						

@@ -23,6 +23,10 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 			Text = string.Format("{0} {1}",
 				System.Windows.Forms.Application.ProductName,
 				this.Text);
+
+			// ok_Click sets the result itself: a result on the button would already close the
+			// dialog (Mono) before a failed attempt could keep it open.
+			ok.DialogResult = System.Windows.Forms.DialogResult.None;
 		}
 
 		#region OK validation (override OK button click handler)

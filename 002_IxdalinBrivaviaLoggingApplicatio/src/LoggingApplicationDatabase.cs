@@ -122,7 +122,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server {
 				for(int i = 0; i < events.Length; i++) {
 					EventGroup group = (EventGroup) i;
 					ExpirationInformation information = this.expirations.GetExpirationInformation(group);
-					FileInfo[] files = directory.GetFiles(string.Format("{0}.{1}", group.ToString(), OVERFLOW_FILE_EXTENSION));
+					FileInfo[] files = directory.GetFiles(events[i].OverflowFile);
 					if(files.Length > 0 && files[0].Length > 1048576 * information.CriticalSize) critical = true;
 				}
 				return critical;
@@ -254,7 +254,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server {
 		// Private static member variables
 		private static readonly LoggingApplicationDatabase	singleton = new LoggingApplicationDatabase();
 		// Constants
-		private const string			OVERFLOW_FILE_EXTENSION = "LOG";	// Extension for overflow files
+		private const string			OVERFLOW_FILE_EXTENSION = "csv";	// Extension for overflow files
 		private const string			DATABASE_MISSING		= "DatabaseMissing";	// String ID of resource string
 		// Expiration check
 		private System.Windows.Forms.Timer expirationTimer;

@@ -2,6 +2,8 @@ using System;
 
 using BRIVAVIAOPENINTERFACECOMSERVERLib;
 
+using Ixdalin.Brivavia.LoggingApplication.Library;
+
 namespace Ixdalin.Brivavia.LoggingApplication.Server
 {
 	/// <summary>
@@ -46,6 +48,30 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
         private bool connected;
         #endregion
 
+        #region Constructor(s)
+        /// <summary>
+        /// Creates the OpenInterface client for one system; it connects with the network
+        /// controllers' user name and password from the security table.
+        /// </summary>
+        /// <param name="name">Name of the system</param>
+        /// <param name="address">Address of the unit</param>
+        /// <param name="port">Port of the unit</param>
+        public OpenInterfaceClient( string name, string address, int port )
+        {
+            systemName = name;
+            this.address = address;
+            this.port = port;
+
+            SecurityAccess security = LoggingApplicationDatabase.getInstance().getSecurity();
+            userName = security.GetUserName( UserType.NetworkController );
+            password = security.GetPassword( UserType.NetworkController );
+
+            client = new BrivaviaOpenInterface_V0220Class();
+            client.connectionBroken += new DIBrivaviaOpenInterfaceEvents_V0220_connectionBrokenEventHandler( client_connectionBroken );
+            client.diagEvent += new DIBrivaviaOpenInterfaceEvents_V0220_diagEventEventHandler( client_diagEvent );
+        }
+        #endregion
+
         #region Public Methods
         /// <summary>
         /// Event raised when the connection is broken.
@@ -79,13 +105,28 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
             {
                 // Each group is subscribed on its own. A failure stops the remaining
                 // subscriptions, is only logged and does not mark the link as broken.
-                client.setSubscriptionEvents( true, TOIDiagEventGroup.EG_FAULT_EVENT );
-                client.setSubscriptionEvents( true, TOIDiagEventGroup.EG_DIAG_EVENT );
-                client.setSubscriptionEvents( true, TOIDiagEventGroup.EG_SYSTEM_EVENT );
+                client.setSubscriptionEvents( true, TOIDiagEventGroup.OIDEG_FAULTEVENTGROUP );
+                client.setSubscriptionEvents( true, TOIDiagEventGroup.OIDEG_CALLEVENTGROUP );
+                client.setSubscriptionEvents( true, TOIDiagEventGroup.OIDEG_GENERALEVENTGROUP );
             }
             catch( Exception e )
             {
                 ServerApplication.getInstance().Log( e.ToString() );
+            }
+        }
+
+        /// <summary>
+        /// Disconnects from the server.
+        /// </summary>
+        public void Disconnect()
+        {
+            lock( this )
+            {
+                if (connected)
+                {
+                    client.disconnect();
+                    connected = false;
+                }
             }
         }
 
@@ -259,7 +300,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                 // Faults can be deleted on the unit but not removed from the unit's
                 // faults list (can look buggy on client but this is how its designed)
                 // Make sure this is logged and updating the clients as faults are deleted
-                if (action == TOIActionType.AT_DELETE)
+                if (action == TOIActionType.OIACT_REMOVED)
                 {
                     // Deletes of diagnostic or system events are dropped without notifying anyone.
                     if (networkEvent.Group == EventGroup.FaultEvents)

@@ -46,6 +46,21 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
             table.RowDeleted     -= new DataRowChangeEventHandler(this.OptionsWindow_RowDeleted);
         }
 
+        /// <summary>
+        /// Mono's grid edits the check box column of an empty table's add-new row without adding
+        /// that row, and then fails on every commit (no other cell or page can be chosen). So an
+        /// empty grid starts on a new row, in the system name column.
+        /// </summary>
+        private void OptionsWindow_Load(object sender, System.EventArgs e)
+        {
+            string tableName = dataConnections.DataSetName;
+            if (dataConnections.Tables[tableName].Rows.Count == 0)
+            {
+                viewConnections.EndEdit(viewConnections.TableStyles[tableName].GridColumnStyles[0], 0, true);
+                SetCurrentCell(viewConnections, new DataGridCell(0, 1));
+            }
+        }
+
         private bool OverflowCriticalSizeValid()
         {
             bool valid = true;

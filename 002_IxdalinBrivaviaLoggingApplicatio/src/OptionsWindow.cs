@@ -167,6 +167,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				// This handler is attached before the steps below, so it stays attached even if a
 				// later step throws.
 				this.Closing += new CancelEventHandler(this.OptionsWindow_Closing);
+				this.Load += new EventHandler(this.OptionsWindow_Load);
 
 				// New rows start enabled, with a placeholder system name and "localhost" as
 				// address. Columns are taken by position: 0 enabled, 1 system name, 2 name or IP

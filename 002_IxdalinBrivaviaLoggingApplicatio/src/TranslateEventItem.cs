@@ -56,16 +56,16 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
             EventState eventState_ = EventState.New;
             switch (eventState)
             {
-                case TOIDiagEventState.enumDESState_New:
+                case TOIDiagEventState.OIDES_NEW:
                     eventState_ = EventState.New;
                     break;
-                case TOIDiagEventState.enumDESState_Acknowledged:
+                case TOIDiagEventState.OIDES_ACKNOWLEDGED:
                     eventState_ = EventState.Acknowledged;
                     break;
-                case TOIDiagEventState.enumDESState_Resolved:
+                case TOIDiagEventState.OIDES_RESOLVED:
                     eventState_ = EventState.Resolved;
                     break;
-                case TOIDiagEventState.enumDESState_Reset:
+                case TOIDiagEventState.OIDES_RESET:
                     eventState_ = EventState.Reset;
                     break;
             }
@@ -347,32 +347,32 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
             EventAction eventAction_ = EventAction.New;
             switch (eventAction)
             {
-                case TOIActionType.enumDAT_New:
+                case TOIActionType.OIACT_NEW:
                     eventAction_ = EventAction.New;
                     break;
 
-                case TOIActionType.enumDAT_Acknowledged:
+                case TOIActionType.OIACT_ACKNOWLEDGED:
                     eventAction_ = EventAction.Acknowledged;
                     break;
 
-                case TOIActionType.enumDAT_Resolved:
+                case TOIActionType.OIACT_RESOLVED:
                     eventAction_ = EventAction.Resolved;
                     break;
 
-                case TOIActionType.enumDAT_Reset:
+                case TOIActionType.OIACT_RESET:
                     eventAction_ = EventAction.Reset;
                     break;
 
-                case TOIActionType.enumDAT_Removed:
+                case TOIActionType.OIACT_REMOVED:
                     eventAction_ = EventAction.Removed;
                     break;
-                case TOIActionType.enumDAT_Updated:
+                case TOIActionType.OIACT_UPDATED:
                     eventAction_ = EventAction.Updated;
                     break;
-                case TOIActionType.enumDAT_Existing:
+                case TOIActionType.OIACT_EXISTING:
                     eventAction_ = EventAction.Existing;
                     break;
-                case TOIActionType.enumDAT_ExistingLast:
+                case TOIActionType.OIACT_EXISTING_LAST:
                     eventAction_ = EventAction.ExistingLast;
                     break;
             }

@@ -27,9 +27,11 @@ INSERT INTO [Logging Expiration] VALUES (1, 0, 1, 'C:\', 1000, 2);
 INSERT INTO [Logging Expiration] VALUES (1, 0, 1, 'C:\', 1000, 3);
 
 -- Read by row index: one row per UserType (LoggingServer, NetworkController).
+-- The stored passwords are characters 0-255 that may include NUL, which SQLite's text reading
+-- through Mono.Data.Sqlite cuts off; a BLOB column keeps them whole and reads back as text.
 CREATE TABLE [Security] (
     [User Name] VARCHAR(32),
-    [Password] VARCHAR(128),
+    [Password] BLOB,
     [ID] INT NOT NULL,
     PRIMARY KEY ([ID])
 );

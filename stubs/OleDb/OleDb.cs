@@ -2,8 +2,9 @@
 // does not exist here: only the classes and members the Logging Server calls. The work is handed
 // to SQLite through Mono.Data.Sqlite; the Jet dialect of the server's SQL (TOP n, #m/d/yyyy time#
 // literals, HAVING without GROUP BY) is rewritten for SQLite, integers come back as Int32 (also
-// COUNT(*)), and failures are thrown as OleDbException. The Jet keys of the connection string are
-// ignored; only its Data Source (a Windows path) is used.
+// COUNT(*)), text kept in BLOB columns comes back as text, and failures are thrown as
+// OleDbException. The Jet keys of the connection string are ignored; only its Data Source (a
+// Windows path) is used.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,6 +12,7 @@ using System.Data;
 using System.Data.Common;
 using System.Globalization;
 using System.IO;
+using System.Text;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -364,9 +366,19 @@ namespace System.Data.OleDb
             this.command = command;
         }
 
+        /// <summary>Int32 for integers; text for a BLOB column, which is how the schema keeps
+        /// text that may hold NUL characters (SQLite's text reading here stops at the first NUL).</summary>
         internal static object JetValue(object value)
         {
-            return (value is long) ? (object)Convert.ToInt32(value) : value;
+            if (value is long)
+            {
+                return Convert.ToInt32(value);
+            }
+            if (value is byte[])
+            {
+                return Encoding.UTF8.GetString((byte[])value);
+            }
+            return value;
         }
 
         public override int Depth { get { return reader.Depth; } }
@@ -410,7 +422,11 @@ namespace System.Data.OleDb
         public override Type GetFieldType(int ordinal)
         {
             Type type = reader.GetFieldType(ordinal);
-            return (type == typeof(long)) ? typeof(int) : type;
+            if (type == typeof(long))
+            {
+                return typeof(int);
+            }
+            return (type == typeof(byte[])) ? typeof(string) : type;
         }
 
         public override object GetValue(int ordinal)
