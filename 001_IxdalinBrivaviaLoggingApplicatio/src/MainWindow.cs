@@ -2786,6 +2786,9 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 						activeSort = oldView.Sort;
 					}
 					dataSet.Tables[0].DefaultView.Sort = activeSort;
+					// The grids are read-only; Mono's DataGrid starts editing the first cell of a view
+					// that allows new rows when it gets the focus, and fails when the view is empty.
+					dataSet.Tables[0].DefaultView.AllowNew = false;
 					grid.DataSource = dataSet.Tables[0].DefaultView;
 				}
 			}

@@ -307,6 +307,9 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 		{
 			components = new System.ComponentModel.Container();
 			notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
+			// Mono's NotifyIcon(IContainer) does not add itself: left out, it is never disposed and its
+			// finalizer blocks the end of the process.
+			components.Add(notifyIcon);
 			notifyIcon.Text = "";
 			notifyIcon.Visible = true;
 			notifyIcon.DoubleClick += new EventHandler(notifyIcon_DoubleClick);
