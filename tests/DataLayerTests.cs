@@ -15,46 +15,72 @@ using Xunit;
 namespace Backend.Tests
 {
     /// <summary>
-    /// Makes the server's database from the shipped schema (logging.sql) in the test output, points
-    /// the server's database option at it and its overflow folder beside it, and starts the event
-    /// logging as the server does, before anything else reaches LoggingApplicationDatabase.
+    /// The server's database for the tests in this process, which share the one
+    /// LoggingApplicationDatabase: a fresh copy of the shipped schema (logging.sql) in a scratch
+    /// folder, chosen through the server's own database option (kept in an isolated store of that
+    /// folder, not the user's), with the overflow files beside it, and event logging started as the
+    /// server does. Made once, by the first test that asks.
     /// </summary>
-    public class DataLayerFixture : IDisposable
+    internal static class ServerDatabase
     {
-        public readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data") + "/";
-
-        public DataLayerFixture()
+        static ServerDatabase()
         {
-            Directory.CreateDirectory(Folder);
-            foreach (string file in Directory.GetFiles(Folder))
-            {
-                File.Delete(file);
-            }
-            string database = Folder + "logging.mdb";
+            // One folder per test process, since test runs may overlap.
+            string folder = Path.Combine(Path.GetTempPath(), "backend-server-tests-" + Process.GetCurrentProcess().Id);
+            Directory.CreateDirectory(folder);
+            string database = Path.Combine(folder, "logging.mdb");
             string schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logging.sql");
-            using (Process sqlite = Process.Start("sqlite3", string.Format("\"{0}\" \".read '{1}'\"", database, schema)))
+            using (Process sqlite = Process.Start("sqlite3", string.Format("\"{0}\" \".read '{1}'\" \"UPDATE [Logging Expiration] SET [Overflow File Folder] = '{2}/'\"",
+                database, schema, folder)))
             {
                 sqlite.WaitForExit();
             }
+
+            string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
             new DatabaseOptions().File = database;
-            new ExpirationsAccess(database).UpdateValue(EventGroup.AllEvents, ExpirationsAccess.ExpirationColumns.OverflowFileFolder, Folder);
+            LoggingApplicationDatabase.getInstance();
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
             LoggingApplicationDatabase.getInstance().InitializeEvents();
         }
 
-        public void Dispose()
+        public static LoggingApplicationDatabase Instance
         {
-            LoggingApplicationDatabase.getInstance().Dispose();
+            get { return LoggingApplicationDatabase.getInstance(); }
         }
     }
 
-    public class DataLayerTests : IClassFixture<DataLayerFixture>
+    /// <summary>
+    /// A class fixture for the tests that use the server's database (see ServerDatabase).
+    /// </summary>
+    public class DataLayerFixture
     {
-        private readonly DataLayerFixture fixture;
-        private readonly LoggingApplicationDatabase database = LoggingApplicationDatabase.getInstance();
+        internal readonly LoggingApplicationDatabase Database = ServerDatabase.Instance;
+    }
 
-        public DataLayerTests(DataLayerFixture fixture)
+    public class DataLayerTests
+    {
+        private readonly LoggingApplicationDatabase database = ServerDatabase.Instance;
+
+        private string OverflowFolder
         {
-            this.fixture = fixture;
+            get { return database.GetExpirationInformation(EventGroup.FaultEvents).OverflowFolder; }
+        }
+
+        /// <summary>Runs a change of the database options with the server's isolated store in the
+        /// database's scratch folder, where ServerDatabase keeps it.</summary>
+        private void InScratchStore(Action action)
+        {
+            string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.GetDirectoryName(database.DataSource));
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
+            }
         }
 
         /// <summary>
@@ -108,6 +134,10 @@ namespace Backend.Tests
         public void ConfiguredSystemsAreWrittenAndReadBack()
         {
             DataTable systems = database.Connections.Tables[0];
+            foreach (DataRow row in systems.Rows)
+            {
+                row.Delete();
+            }
             systems.Rows.Add(true, "North", "10.0.0.1:9401");
             systems.Rows.Add(false, "South", "south");
             database.UpdateConnections();
@@ -127,8 +157,8 @@ namespace Backend.Tests
         {
             database.UpdateExpirationValue(EventGroup.CallEvents, ExpirationsAccess.ExpirationColumns.EventPeriod, 7);
             database.UpdateExpirationValue(EventGroup.CallEvents, ExpirationsAccess.ExpirationColumns.EventPeriodUnit, (int)ExpirationUnit.Day);
-            int maxRecentEvents = database.DatabaseMaxRecentEvents;
-            database.DatabaseMaxRecentEvents = 500;
+            string overflowFolder = OverflowFolder;
+            database.UpdateExpirationValue(EventGroup.AllEvents, ExpirationsAccess.ExpirationColumns.OverflowFileFolder, "/archive/");
 
             ExpirationsAccess stored = new ExpirationsAccess(database.DataSource);
             ExpirationInformation call = stored.GetExpirationInformation(EventGroup.CallEvents);
@@ -138,10 +168,16 @@ namespace Backend.Tests
             // The overflow folder is one setting for all groups.
             foreach (EventGroup group in new[] { EventGroup.FaultEvents, EventGroup.GeneralEvents, EventGroup.CallEvents })
             {
-                Assert.Equal(fixture.Folder, stored.GetExpirationInformation(group).OverflowFolder);
+                Assert.Equal("/archive/", stored.GetExpirationInformation(group).OverflowFolder);
             }
-            Assert.Equal(500, new DatabaseOptions().MaxRecentEvents);
-            database.DatabaseMaxRecentEvents = maxRecentEvents;
+            InScratchStore(delegate
+            {
+                int maxRecentEvents = database.DatabaseMaxRecentEvents;
+                database.DatabaseMaxRecentEvents = 500;
+                Assert.Equal(500, new DatabaseOptions().MaxRecentEvents);
+                database.DatabaseMaxRecentEvents = maxRecentEvents;
+            });
+            database.UpdateExpirationValue(EventGroup.AllEvents, ExpirationsAccess.ExpirationColumns.OverflowFileFolder, overflowFolder);
         }
 
         [Fact]
@@ -154,14 +190,23 @@ namespace Backend.Tests
             {
                 password = "secret" + i;
             }
+            string controllerUser = security.GetUserName(UserType.NetworkController);
+            string controllerPassword = security.GetPassword(UserType.NetworkController);
             database.UpdateUserNamePassword(UserType.LoggingServer, "operator", password);
             database.UpdateUserNamePassword(UserType.NetworkController, "admin", "controller");
-
-            SecurityAccess stored = new SecurityAccess(database.DataSource);
-            Assert.Equal("operator", stored.GetUserName(UserType.LoggingServer));
-            Assert.Equal(stored.HashPassword(UserType.LoggingServer, password), stored.GetPasswordHash(UserType.LoggingServer));
-            Assert.Equal("admin", stored.GetUserName(UserType.NetworkController));
-            Assert.Equal("controller", stored.GetPassword(UserType.NetworkController));
+            try
+            {
+                SecurityAccess stored = new SecurityAccess(database.DataSource);
+                Assert.Equal("operator", stored.GetUserName(UserType.LoggingServer));
+                Assert.Equal(stored.HashPassword(UserType.LoggingServer, password), stored.GetPasswordHash(UserType.LoggingServer));
+                Assert.Equal("admin", stored.GetUserName(UserType.NetworkController));
+                Assert.Equal("controller", stored.GetPassword(UserType.NetworkController));
+            }
+            finally
+            {
+                database.UpdateUserNamePassword(UserType.LoggingServer, string.Empty, string.Empty);
+                database.UpdateUserNamePassword(UserType.NetworkController, controllerUser, controllerPassword);
+            }
         }
 
         [Fact]
@@ -234,14 +279,14 @@ namespace Backend.Tests
             general.RemoveExpiredEvents();
             Assert.Equal(0, database.GetHistoricalCount(EventGroup.GeneralEvents, old, old));
             Assert.Equal(1, database.GetHistoricalCount(EventGroup.GeneralEvents, recent, recent));
-            string[] archived = File.ReadAllLines(fixture.Folder + general.OverflowFile);
+            string[] archived = File.ReadAllLines(OverflowFolder + general.OverflowFile);
             Assert.Contains(archived, line => line.StartsWith("\"North\"") && line.EndsWith("\"31\""));
             Assert.DoesNotContain(archived, line => line.EndsWith("\"32\""));
 
             database.FlushEvents(false, false, true);
             Assert.Equal(0, database.GetHistoricalCount(EventGroup.CallEvents, DateTime.MinValue.AddYears(1), DateTime.Today.AddDays(1)));
             Assert.Empty(database.GetRecentEvents(EventGroup.CallEvents).Tables[0].Rows);
-            Assert.Contains(File.ReadAllLines(fixture.Folder + "call.csv"), line => line.EndsWith("\"33\""));
+            Assert.Contains(File.ReadAllLines(OverflowFolder + "call.csv"), line => line.EndsWith("\"33\""));
         }
 
         [Fact]
@@ -249,12 +294,12 @@ namespace Backend.Tests
         {
             Log(Incoming("North", "OIDEG_GENERALEVENTGROUP", "enumDET_UnitConnect", TOIActionType.OIACT_NEW, 41, new DateTime(2022, 1, 1)));
             Stored(EventGroup.GeneralEvents, new DateTime(2022, 1, 1), new DateTime(2022, 1, 1), 1);
-            File.AppendAllText(fixture.Folder + "fault.csv", "\"North\"\r\n");
+            File.AppendAllText(OverflowFolder + "fault.csv", "\"North\"\r\n");
 
             Assert.False(database.DatabaseLargerThanCriticalSize);
             Assert.False(database.OverflowFilesLargerThanCriticalSize);
             int criticalSize = database.DatabaseCriticalSize;
-            database.DatabaseCriticalSize = 0;
+            InScratchStore(delegate { database.DatabaseCriticalSize = 0; });
             database.UpdateExpirationValue(EventGroup.FaultEvents, ExpirationsAccess.ExpirationColumns.OverflowFileCriticalSize, 0);
             try
             {
@@ -263,7 +308,7 @@ namespace Backend.Tests
             }
             finally
             {
-                database.DatabaseCriticalSize = criticalSize;
+                InScratchStore(delegate { database.DatabaseCriticalSize = criticalSize; });
                 database.UpdateExpirationValue(EventGroup.AllEvents, ExpirationsAccess.ExpirationColumns.OverflowFileCriticalSize, 1000);
             }
         }

@@ -46,21 +46,6 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
             table.RowDeleted     -= new DataRowChangeEventHandler(this.OptionsWindow_RowDeleted);
         }
 
-        /// <summary>
-        /// Mono's grid edits the check box column of an empty table's add-new row without adding
-        /// that row, and then fails on every commit (no other cell or page can be chosen). So an
-        /// empty grid starts on a new row, in the system name column.
-        /// </summary>
-        private void OptionsWindow_Load(object sender, System.EventArgs e)
-        {
-            string tableName = dataConnections.DataSetName;
-            if (dataConnections.Tables[tableName].Rows.Count == 0)
-            {
-                viewConnections.EndEdit(viewConnections.TableStyles[tableName].GridColumnStyles[0], 0, true);
-                SetCurrentCell(viewConnections, new DataGridCell(0, 1));
-            }
-        }
-
         private bool OverflowCriticalSizeValid()
         {
             bool valid = true;
@@ -670,5 +655,25 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
             }
         }
         #endregion // change current cell timer
+
+        #region ### enabled column ###
+        /// <summary>
+        /// Check box column of the connections grid. Mono's grid also commits the check box of the
+        /// add-new row while no row stands there (an empty table, a new row given up), which fails
+        /// and then fails again on every move; such a commit is dropped instead.
+        /// </summary>
+        private class EnabledColumn : DataGridBoolColumn
+        {
+            protected override bool Commit(CurrencyManager dataSource, int rowNum)
+            {
+                if (rowNum >= dataSource.Count)
+                {
+                    Abort(rowNum);
+                    return true;
+                }
+                return base.Commit(dataSource, rowNum);
+            }
+        }
+        #endregion // enabled column
 	}
 }

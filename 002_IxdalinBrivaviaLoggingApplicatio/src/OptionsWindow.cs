@@ -167,7 +167,6 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				// This handler is attached before the steps below, so it stays attached even if a
 				// later step throws.
 				this.Closing += new CancelEventHandler(this.OptionsWindow_Closing);
-				this.Load += new EventHandler(this.OptionsWindow_Load);
 
 				// New rows start enabled, with a placeholder system name and "localhost" as
 				// address. Columns are taken by position: 0 enabled, 1 system name, 2 name or IP
@@ -182,6 +181,18 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 
 				DataGridTableStyle myStyle = new DataGridTableStyle();
 				myStyle.MappingName = strTableName;
+				// The column styles are made here rather than generated, so that the check box column
+				// is one that also copes with Mono's grid (see EnabledColumn).
+				DataColumnCollection columns = dataConnections.Tables[strTableName].Columns;
+				EnabledColumn enabledStyle = new EnabledColumn();
+				enabledStyle.MappingName = columns[0].ColumnName;
+				myStyle.GridColumnStyles.Add(enabledStyle);
+				for(int i = 1; i < columns.Count; i++)
+				{
+					DataGridTextBoxColumn textStyle = new DataGridTextBoxColumn();
+					textStyle.MappingName = columns[i].ColumnName;
+					myStyle.GridColumnStyles.Add(textStyle);
+				}
 				this.viewConnections.TableStyles.Add(myStyle);
 
 				// One width per grid column. A fourth column style would index past this array,
