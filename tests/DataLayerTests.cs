@@ -50,14 +50,6 @@ namespace Backend.Tests
         }
     }
 
-    /// <summary>
-    /// A class fixture for the tests that use the server's database (see ServerDatabase).
-    /// </summary>
-    public class DataLayerFixture
-    {
-        internal readonly LoggingApplicationDatabase Database = ServerDatabase.Instance;
-    }
-
     public class DataLayerTests
     {
         private readonly LoggingApplicationDatabase database = ServerDatabase.Instance;

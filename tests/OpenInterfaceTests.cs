@@ -161,35 +161,11 @@ namespace Backend.Tests
         private static readonly DateTime TIME = new DateTime(2031, 3, 4, 10, 20, 30);
 
         /// <summary>
-        /// The server's database is a fresh copy of the shipped schema, chosen through the server's
-        /// own database option (kept in an isolated store of a scratch folder, not the user's).
+        /// The server's database for the tests (ServerDatabase), with the network controllers' user.
         /// </summary>
         static OpenInterfaceTests()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "backend-oi-tests");
-            if (Directory.Exists(folder))
-            {
-                Directory.Delete(folder, true);
-            }
-            Directory.CreateDirectory(folder);
-            string database = Path.Combine(folder, "logging.mdb");
-            string schema = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(schema, "002_IxdalinBrivaviaLoggingApplicatio/src/logging.sql")))
-            {
-                schema = Path.GetDirectoryName(schema.TrimEnd('/'));
-            }
-            // The overflow files go to the scratch folder too.
-            using (Process sqlite = Process.Start("sqlite3", string.Format("\"{0}\" \".read {1}/002_IxdalinBrivaviaLoggingApplicatio/src/logging.sql\" \"UPDATE [Logging Expiration] SET [Overflow File Folder] = '{2}/'\"", database, schema, folder)))
-            {
-                sqlite.WaitForExit();
-            }
-
-            string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
-            new DatabaseOptions().File = database;
-            LoggingApplicationDatabase.getInstance().UpdateUserNamePassword(UserType.NetworkController, USER, PASSWORD);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
-            LoggingApplicationDatabase.getInstance().InitializeEvents();
+            ServerDatabase.Instance.UpdateUserNamePassword(UserType.NetworkController, USER, PASSWORD);
         }
 
         /// <summary>
