@@ -2946,6 +2946,11 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 				{
 					ServerNotOk();
 				}
+				// Mono's Invoke hands on the exception of ReInitializeServer wrapped.
+				catch ( System.Reflection.TargetInvocationException exception ) when ( exception.InnerException is System.Net.Sockets.SocketException || exception.InnerException is System.Runtime.Remoting.RemotingException )
+				{
+					ServerNotOk();
+				}
 				catch ( Exception )
 				{
 					MessageBox.Show(this, String.Format("{0}", GetResourceString(GENERAL_SERVER_ERROR)), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);

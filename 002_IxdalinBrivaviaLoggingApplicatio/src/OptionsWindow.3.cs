@@ -660,10 +660,21 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
         /// <summary>
         /// Check box column of the connections grid. Mono's grid also commits the check box of the
         /// add-new row while no row stands there (an empty table, a new row given up), which fails
-        /// and then fails again on every move; such a commit is dropped instead.
+        /// and then fails again on every move; such a commit is dropped instead. A new Mono column
+        /// also counts row 0 as edited, with no state, until its first edit: it shows the first
+        /// system unchecked and commits false into it; joining the grid ends that edit.
         /// </summary>
         private class EnabledColumn : DataGridBoolColumn
         {
+            protected override void SetDataGridInColumn(DataGrid value)
+            {
+                base.SetDataGridInColumn(value);
+                if (value != null)
+                {
+                    Abort(0);
+                }
+            }
+
             protected override bool Commit(CurrencyManager dataSource, int rowNum)
             {
                 if (rowNum >= dataSource.Count)
