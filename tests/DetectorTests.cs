@@ -44,7 +44,7 @@ namespace Backend.Tests
                 using (Process detector = StartDetector())
                 {
                     // The message box is modal: close it as a user would and read the exit code.
-                    Process search = Process.Start("xdotool", "search --sync --name \"Uninstaller notification\" windowfocus --sync key Return");
+                    Process search = Process.Start("xdotool", "search --sync --onlyvisible --name \"Uninstaller notification\" windowfocus --sync key Return");
                     Assert.True(search.WaitForExit(30000));
                     Assert.True(detector.WaitForExit(30000));
                     Assert.Equal(1, detector.ExitCode);
