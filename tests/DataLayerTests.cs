@@ -79,7 +79,7 @@ namespace Backend.Tests
         /// An event as the Open Interface stand-in hands it to the server (its event object for one
         /// controller event line), made into the server's DiagEvent.
         /// </summary>
-        private static DiagEvent Incoming(string system, string group, string type, TOIActionType action, int id,
+        internal static DiagEvent Incoming(string system, string group, string type, TOIActionType action, int id,
             DateTime time, string state = "OIDES_NEW", DateTime acknowledged = default(DateTime))
         {
             Dictionary<string, string> values = new Dictionary<string, string>();

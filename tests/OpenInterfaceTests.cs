@@ -171,7 +171,7 @@ namespace Backend.Tests
         /// <summary>
         /// Configures the systems as the Options window does (enabled, name, address).
         /// </summary>
-        private static void ConfigureSystems(params object[] systems)
+        internal static void ConfigureSystems(params object[] systems)
         {
             DataTable table = LoggingApplicationDatabase.getInstance().Connections.Tables[0];
             foreach (DataRow row in table.Rows)

@@ -32,7 +32,7 @@ namespace Backend.Tests
 			}
 		}
 
-		private static object Call(object target, string method, params object[] arguments)
+		internal static object Call(object target, string method, params object[] arguments)
 		{
 			return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, arguments);
 		}
@@ -44,7 +44,7 @@ namespace Backend.Tests
 			return lines;
 		}
 
-		private static TcpChannel RegisterChannel(string name, int port)
+		internal static TcpChannel RegisterChannel(string name, int port)
 		{
 			Hashtable properties = new Hashtable();
 			properties["name"] = name;
@@ -56,7 +56,7 @@ namespace Backend.Tests
 			return channel;
 		}
 
-		private static void UnregisterChannel(TcpChannel channel, MarshalByRefObject published)
+		internal static void UnregisterChannel(TcpChannel channel, MarshalByRefObject published)
 		{
 			RemotingServices.Disconnect(published);
 			ChannelServices.UnregisterChannel(channel);

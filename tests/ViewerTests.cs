@@ -3,14 +3,20 @@ using System.Collections;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Serialization.Formatters;
 using System.Threading;
 using System.Windows.Forms;
+using BRIVAVIAOPENINTERFACECOMSERVERLib;
 using Ixdalin.Brivavia.LoggingApplication.Client;
 using Ixdalin.Brivavia.LoggingApplication.Library;
+using Server = Ixdalin.Brivavia.LoggingApplication.Server;
 using Xunit;
 
 namespace Backend.Tests
@@ -171,6 +177,289 @@ namespace Backend.Tests
                 channel.StopListening(null);
                 PersistentSettings.getInstance().ServerName = "localhost";
             }
+        }
+    }
+
+    /// <summary>
+    /// The viewer's jobs through its own MainWindow, run as its program runs it, against the Logging
+    /// Server's own classes published in this process as the server tests publish them, over the
+    /// database the tests share.
+    /// </summary>
+    public class ViewerJobTests : IClassFixture<ViewerJobTests.RunningViewer>, IClassFixture<ServerTests.TrayIcon>
+    {
+        public class RunningViewer : IDisposable
+        {
+            private const int PORT = 19453;
+            internal readonly MainWindow Window;
+            private readonly Server.LoggingApplicationFactory factory = new Server.LoggingApplicationFactory();
+            private readonly TcpChannel channel;
+            private readonly Thread thread;
+
+            public RunningViewer()
+            {
+                // The tests' database is chosen before the server first opens one.
+                Server.LoggingApplicationDatabase database = ServerDatabase.Instance;
+                channel = ServerTests.RegisterChannel("viewer-jobs", PORT);
+                RemotingServices.Marshal(factory, "LoggingApplicationFactory");
+                PersistentSettings.getInstance().ServerName = "localhost:" + PORT;
+                // As its program does, the viewer is made on the thread that runs it, and loads its
+                // remoting configuration by the name of the running exe.
+                File.Copy("Ixdalin.Brivavia.LoggingApplication.Client.exe.config", "testhost.net48.exe.config", true);
+                ManualResetEvent created = new ManualResetEvent(false);
+                thread = new Thread(delegate()
+                {
+                    MainWindow window = MainWindow.getInstance();
+                    created.Set();
+                    Application.Run(window);
+                });
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.IsBackground = true;
+                thread.Start();
+                created.WaitOne();
+                File.Delete("testhost.net48.exe.config");
+                Window = MainWindow.getInstance();
+                for (int i = 0; i < 300 && Field<DataSet>(Window, "dataGeneralEvents") == null; i++)
+                {
+                    Thread.Sleep(200);
+                }
+            }
+
+            public void Dispose()
+            {
+                Window.Invoke((MethodInvoker)Window.Close);
+                thread.Join(20000);
+                ServerTests.UnregisterChannel(channel, factory);
+                PersistentSettings.getInstance().ServerName = "localhost";
+            }
+        }
+
+        private readonly MainWindow viewer;
+        private readonly Server.LoggingApplicationDatabase database = ServerDatabase.Instance;
+
+        public ViewerJobTests(RunningViewer running)
+        {
+            viewer = running.Window;
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        /// <summary>
+        /// Runs an action on the viewer's thread, as its menus do, and answers the modal windows it
+        /// opens as a user would: each answer in turn takes the newest open window once it shows.
+        /// </summary>
+        private void Use(Action action, params Action<Form>[] answers)
+        {
+            IAsyncResult used = viewer.BeginInvoke((MethodInvoker)delegate
+            {
+                int next = 0;
+                Form answered = viewer;
+                System.Windows.Forms.Timer[] timers = new System.Windows.Forms.Timer[answers.Length];
+                for (int i = 0; i < answers.Length; i++)
+                {
+                    int index = i;
+                    System.Windows.Forms.Timer timer = timers[i] = new System.Windows.Forms.Timer();
+                    timer.Interval = 200;
+                    timer.Tick += delegate
+                    {
+                        Form shown = Application.OpenForms[Application.OpenForms.Count - 1];
+                        if (next == index && shown != answered && shown.Visible)
+                        {
+                            next++;
+                            answered = shown;
+                            timer.Stop();
+                            answers[index](shown);
+                        }
+                    };
+                    timer.Start();
+                }
+                action();
+                foreach (System.Windows.Forms.Timer timer in timers)
+                {
+                    timer.Dispose();
+                }
+            });
+            // A window left open that no answer takes holds the viewer's thread.
+            Assert.True(used.AsyncWaitHandle.WaitOne(60000));
+            viewer.EndInvoke(used);
+        }
+
+        private void ShowGeneralEvents()
+        {
+            Field<TabControl>(viewer, "mainPage").SelectedTab = Field<TabPage>(viewer, "generalEventsPage");
+        }
+
+        private void ShowRecentGeneralEvents()
+        {
+            ShowGeneralEvents();
+            ServerTests.Call(viewer, "menuRefresh_Click", null, EventArgs.Empty);
+        }
+
+        private void LogOnAs(Form logOn, string password)
+        {
+            ((TextBox)typeof(LogOnBaseWindow).GetField("userName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(logOn)).Text = "viewer";
+            ((TextBox)typeof(LogOnBaseWindow).GetField("password", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(logOn)).Text = password;
+            logOn.AcceptButton.PerformClick();
+        }
+
+        /// <summary>
+        /// Logs a general event as the server logs its own, and waits until it is stored.
+        /// </summary>
+        private void LogGeneralEvent(string type)
+        {
+            DateTime from = DateTime.Now.AddSeconds(-1);
+            database.WriteEvent("Logging Server", type, "operator", "logged", 301);
+            for (int i = 0; i < 50 && database.GetHistoricalCount(EventGroup.GeneralEvents, from, DateTime.Now.AddMinutes(1)) == 0; i++)
+            {
+                Thread.Sleep(200);
+            }
+        }
+
+        [Fact]
+        public void ExportWritesTheShownTabsEventsToTheChosenFile()
+        {
+            LogGeneralEvent("Viewer export");
+            string file = Path.Combine(Path.GetTempPath(), "viewer-export-" + Process.GetCurrentProcess().Id + ".csv");
+            Use(delegate
+            {
+                ShowRecentGeneralEvents();
+                ServerTests.Call(viewer, "menuExport_Click", null, EventArgs.Empty);
+            }, delegate(Form save)
+            {
+                foreach (Control control in save.Controls)
+                {
+                    if (control is ComboBox && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDown)
+                    {
+                        control.Text = file;
+                    }
+                }
+                save.AcceptButton.PerformClick();
+            });
+
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Equal(Field<DataSet>(viewer, "dataGeneralEvents").Tables[0].DefaultView.Count, lines.Length);
+            Assert.Contains(lines, line => line.StartsWith("\"Logging Server\"") && line.Contains("\"Viewer export\"") && line.EndsWith("\"operator\",\"logged\""));
+        }
+
+        [Fact]
+        public void HistoricalEventsAreShownInBlocksWithNextAndPrevious()
+        {
+            DateTime day = new DateTime(2019, 8, 9, 10, 0, 0);
+            for (int i = 0; i < 5; i++)
+            {
+                bool changed;
+                database.UpdateEvent(DataLayerTests.Incoming("Logging Server", "OIDEG_GENERALEVENTGROUP", "enumDET_UnitConnect", TOIActionType.OIACT_NEW, 401 + i, day.AddSeconds(i)), out changed);
+            }
+            for (int i = 0; i < 50 && database.GetHistoricalCount(EventGroup.GeneralEvents, day, day.AddMinutes(1)) < 5; i++)
+            {
+                Thread.Sleep(200);
+            }
+            object options = Field<object>(database, "database");
+            FieldInfo blockSize = options.GetType().GetField("historicalBlockSize", BindingFlags.Instance | BindingFlags.NonPublic);
+            object savedBlockSize = blockSize.GetValue(options);
+            blockSize.SetValue(options, 2);
+            StatusBarPanel records = Field<StatusBarPanel>(viewer, "recordsPanel");
+            StatusBarPanel block = Field<StatusBarPanel>(viewer, "blockPanel");
+            EventGrid grid = Field<EventGrid>(viewer, "viewGeneralEvents");
+            Func<object[]> shown = () => ((DataView)grid.DataSource).Cast<DataRowView>().Select(row => row["ID"]).ToArray();
+            try
+            {
+                Use(delegate
+                {
+                    ShowGeneralEvents();
+                    ServerTests.Call(viewer, "menuHistoricalEvents_Click", null, EventArgs.Empty);
+                }, delegate(Form dates)
+                {
+                    ((DateSelectionWindow)dates).StartDate = day;
+                    ((DateSelectionWindow)dates).EndDate = day.AddMinutes(1);
+                    dates.AcceptButton.PerformClick();
+                });
+                Assert.Equal(new object[] { "5 events", "Events 1 - 2", 402, 401 }, new object[] { records.Text, block.Text }.Concat(shown()));
+
+                Use(() => ServerTests.Call(viewer, "nextBlock_Click", null, EventArgs.Empty));
+                Assert.Equal(new object[] { "5 events", "Events 3 - 4", 404, 403 }, new object[] { records.Text, block.Text }.Concat(shown()));
+                Use(() => ServerTests.Call(viewer, "nextBlock_Click", null, EventArgs.Empty));
+                Assert.Equal(new object[] { "Events 5 - 5", 405 }, new object[] { block.Text }.Concat(shown()));
+
+                Use(() => ServerTests.Call(viewer, "previousBlock_Click", null, EventArgs.Empty));
+                Assert.Equal(new object[] { "Events 3 - 4", 404, 403 }, new object[] { block.Text }.Concat(shown()));
+            }
+            finally
+            {
+                blockSize.SetValue(options, savedBlockSize);
+                Use(() => ServerTests.Call(viewer, "menuRecentEvents_Click", null, EventArgs.Empty));
+            }
+        }
+
+        [Fact]
+        public void AcknowledgeAndResetAllFaultsAfterLoggingOnWithTheViewerUser()
+        {
+            OpenInterfaceTests.ConfigureSystems(true, "Viewer NC", "127.0.0.2");
+            Server.SecurityAccess security = database.getSecurity();
+            string user = security.GetUserName(Server.UserType.NetworkController);
+            string password = security.GetPassword(Server.UserType.NetworkController);
+            database.UpdateUserNamePassword(Server.UserType.NetworkController, "viewer", "secret");
+            using (ControllerPlayer controller = new ControllerPlayer("127.0.0.2", "OIERROR_OK"))
+            {
+                Server.OpenInterfaceClientArray.getInstance().Initialize();
+                try
+                {
+                    Assert.True(controller.WaitFor("SUBSCRIBE\tOIDEG_GENERALEVENTGROUP\t1"));
+                    bool keptOpen = false;
+                    Use(() => ServerTests.Call(viewer, "menuAcknowledge_Click", null, EventArgs.Empty), delegate(Form logOn)
+                    {
+                        LogOnAs(logOn, "wrong");
+                        keptOpen = logOn.DialogResult == DialogResult.None && Array.IndexOf(controller.Lines, "ACKALLFAULTS") < 0;
+                        LogOnAs(logOn, "secret");
+                    }, message => message.AcceptButton.PerformClick());
+                    Assert.True(keptOpen);
+                    Assert.True(controller.WaitFor("ACKALLFAULTS"));
+
+                    bool asked = false;
+                    Use(delegate
+                    {
+                        ServerTests.Call(viewer, "menuLogOff_Click", null, EventArgs.Empty);
+                        ServerTests.Call(viewer, "menuReset_Click", null, EventArgs.Empty);
+                    }, delegate(Form logOn)
+                    {
+                        asked = true;
+                        LogOnAs(logOn, "secret");
+                    });
+                    Assert.True(asked);
+                    Assert.True(controller.WaitFor("RESETALLFAULTS"));
+                }
+                finally
+                {
+                    Server.OpenInterfaceClientArray.getInstance().Deinitialize();
+                    database.UpdateUserNamePassword(Server.UserType.NetworkController, user, password);
+                }
+            }
+        }
+
+        [Fact]
+        public void PrintPutsTheShownEventsOnPages()
+        {
+            LogGeneralEvent("Viewer print");
+            // Printed to a PostScript file (Mono's PreviewPrintController draws no text below the
+            // top line of a page in points), read back as text by Ghostscript.
+            string file = Path.Combine(Path.GetTempPath(), "viewer-print-" + Process.GetCurrentProcess().Id + ".ps");
+            Use(delegate
+            {
+                ShowRecentGeneralEvents();
+                PrintDocument document = Field<PrintDocument>(viewer, "printDocument");
+                document.PrinterSettings.PrintToFile = true;
+                document.PrinterSettings.PrintFileName = file;
+                document.Print();
+            });
+            ProcessStartInfo start = new ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -sOutputFile=- \"" + file + "\"");
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            string text = Process.Start(start).StandardOutput.ReadToEnd();
+            File.Delete(file);
+            Assert.Matches("Logging Server +Viewer print +.* operator +logged", text);
         }
     }
 }
