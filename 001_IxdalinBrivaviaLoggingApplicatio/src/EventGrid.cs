@@ -243,7 +243,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 					// the next Shift click.
 					if (selectedRowNumber < hitTestInfo.Row)
 					{
-						for (int i = selectedRowNumber; i <= hitTestInfo.Row; ++i)
+						for (int i = Math.Max(selectedRowNumber, 0); i <= hitTestInfo.Row; ++i)
 						{
 							this.Select(i);
 						}
