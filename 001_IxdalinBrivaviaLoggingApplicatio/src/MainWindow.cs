@@ -1668,6 +1668,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 			{
 				if ( server != null )
 				{
+					server.EventChanged -= new MultiEventChangedEventHandler(eventRepeater.EventChangedEventHandler);
 					server.EventChanged += new MultiEventChangedEventHandler(eventRepeater.EventChangedEventHandler);
 				}
 
@@ -2940,16 +2941,16 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 				}
 				catch ( System.Net.Sockets.SocketException )
 				{
-					ServerNotOk();
+					getInstance().Invoke(new System.Windows.Forms.MethodInvoker(this.ServerNotOk));
 				}
 				catch ( System.Runtime.Remoting.RemotingException )
 				{
-					ServerNotOk();
+					getInstance().Invoke(new System.Windows.Forms.MethodInvoker(this.ServerNotOk));
 				}
 				// Mono's Invoke hands on the exception of ReInitializeServer wrapped.
 				catch ( System.Reflection.TargetInvocationException exception ) when ( exception.InnerException is System.Net.Sockets.SocketException || exception.InnerException is System.Runtime.Remoting.RemotingException )
 				{
-					ServerNotOk();
+					getInstance().Invoke(new System.Windows.Forms.MethodInvoker(this.ServerNotOk));
 				}
 				catch ( Exception )
 				{
