@@ -252,6 +252,9 @@ namespace Backend.Tests
             Assert.Equal(21, north[0]["ID"]);
             Assert.Equal(2, database.GetHistoricalCount(EventGroup.GeneralEvents, day, day.AddHours(12)));
             Assert.Equal(1, database.GetHistoricalCount(EventGroup.GeneralEvents, day, day.AddHours(12), new[] { "North" }));
+            // No system selected: no events, and no malformed query.
+            Assert.Empty(database.GetHistoricalEvents(EventGroup.GeneralEvents, day, day.AddHours(12), new string[0]).Tables[0].Rows);
+            Assert.Equal(0, database.GetHistoricalCount(EventGroup.GeneralEvents, day, day.AddHours(12), new string[0]));
         }
 
         [Fact]

@@ -91,7 +91,6 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 		#region Implementation methods
 		public void	Dispose()
 		{
-			base.Dispose();
 			// The update thread checks this flag after its one-second sleep.
 			stopUpdate = true;
 			if ((updateThread != null) && updateThread.IsAlive)
@@ -99,6 +98,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				// Waits at most two seconds, so disposal does not hang on a slow update.
 				updateThread.Join(2000);
 			}
+			base.Dispose();
 		}
 
 		/// <summary>Called to inform the event that some event info needs to be
@@ -331,6 +331,10 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 					}
 				}
 			}
+			else
+			{
+				where.Append(string.Format("[{0}] = ''", columns[(int)EventColumns.SystemName].Name));
+			}
 			where.Append(")");
 			newSelectCommand = newSelectCommand.Insert(whereIndex, where);
 
@@ -380,6 +384,10 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 						where.Append(" OR ");
 					}
 				}
+			}
+			else
+			{
+				where.Append(string.Format("[{0}] = ''", columns[(int)EventColumns.SystemName].Name));
 			}
 			where.Append("))");
 
@@ -884,7 +892,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 					
 					for (int j = 0; j < eventsToCopy; j++)
 					{
-						copyTable.Tables[tableName].Rows.Add(expiredEventRows[j]);			
+						copyTable.Tables[tableName].ImportRow(expiredEventRows[j]);
 					}
 					base.UpdateData(expiredEvents);
 				}
