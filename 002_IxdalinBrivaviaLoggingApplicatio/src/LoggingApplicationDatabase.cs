@@ -188,6 +188,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server {
 			else {	// Overflow folder does not exist, therefore create it
 				// Create an overflow folder in the same directory as the database with
 				// default name/path
+				Directory.CreateDirectory(ExpirationInformation.Default.OverflowFolder);
 				this.overflowFilesWatcher = new FileSystemWatcher(ExpirationInformation.Default.OverflowFolder, string.Format("*.{0}", OVERFLOW_FILE_EXTENSION));
 				expirations.UpdateValue(EventGroup.AllEvents, ExpirationsAccess.ExpirationColumns.OverflowFileFolder, ExpirationInformation.Default.OverflowFolder);
 				this.events[(int) EventGroup.FaultEvents].OverflowFolder = ExpirationInformation.Default.OverflowFolder;
