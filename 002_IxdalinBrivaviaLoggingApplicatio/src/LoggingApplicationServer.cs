@@ -19,6 +19,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server {
 			this.alive = true;
 			// Start the event changed dispather thread which dispatch the events to the controller (clients)
 			this.eventChangeThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.SendEventChanges));
+			this.eventChangeThread.IsBackground = true;
 			this.eventChangeThread.Start();
 		}
 
