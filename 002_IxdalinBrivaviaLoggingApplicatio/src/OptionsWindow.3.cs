@@ -308,6 +308,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 		#region ### overflow files folder ###
         private void ShowFolderBrowser()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(ShowFolderBrowser));
+                return;
+            }
+
             FolderBrowserDialog folderBrowser = new FolderBrowserDialog();
             folderBrowser.Description = "Select the folder where the overflow files are stored.";
             folderBrowser.SelectedPath = Application.StartupPath;
