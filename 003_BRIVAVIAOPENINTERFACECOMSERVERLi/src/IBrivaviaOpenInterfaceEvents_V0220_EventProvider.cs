@@ -76,7 +76,7 @@ internal sealed class IBrivaviaOpenInterfaceEvents_V0220_EventProvider : IBrivav
         {
             // The count is taken once; the break after removal keeps it from being used once
             // RemoveAt has shrunk the list.
-            int NbSinks = m_aEventSinkHelpers.Count;
+            int NbSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             // Delegate equality compares target and method, so a handler built anew from the same
             // method and object still matches. If nothing matches, the list and the connection
             // point are left as they were.
@@ -150,7 +150,7 @@ internal sealed class IBrivaviaOpenInterfaceEvents_V0220_EventProvider : IBrivav
         {
             // As in remove_diagEvent, the first match is removed and the loop breaks before the
             // stale count is used. Emptying the list releases the connection point.
-            int NbSinks = m_aEventSinkHelpers.Count;
+            int NbSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0; i < NbSinks; i++)
             {
                 // Retrieve the sink helper from the array list.
@@ -214,7 +214,7 @@ internal sealed class IBrivaviaOpenInterfaceEvents_V0220_EventProvider : IBrivav
         {
             // As in remove_diagEvent, the first match is removed and the loop breaks before the
             // stale count is used. Emptying the list releases the connection point.
-            int NbSinks = m_aEventSinkHelpers.Count;
+            int NbSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0; i < NbSinks; i++)
             {
                 // Retrieve the sink helper from the array list.
@@ -278,7 +278,7 @@ internal sealed class IBrivaviaOpenInterfaceEvents_V0220_EventProvider : IBrivav
         {
             // As in remove_diagEvent, the first match is removed and the loop breaks before the
             // stale count is used. Emptying the list releases the connection point.
-            int NbSinks = m_aEventSinkHelpers.Count;
+            int NbSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0; i < NbSinks; i++)
             {
                 // Retrieve the sink helper from the array list.
@@ -342,7 +342,7 @@ internal sealed class IBrivaviaOpenInterfaceEvents_V0220_EventProvider : IBrivav
         {
             // As in remove_diagEvent, the first match is removed and the loop breaks before the
             // stale count is used. Emptying the list releases the connection point.
-            int NbSinks = m_aEventSinkHelpers.Count;
+            int NbSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0; i < NbSinks; i++)
             {
                 // Retrieve the sink helper from the array list.
@@ -406,7 +406,7 @@ internal sealed class IBrivaviaOpenInterfaceEvents_V0220_EventProvider : IBrivav
         {
             // As in remove_diagEvent, the first match is removed and the loop breaks before the
             // stale count is used. Emptying the list releases the connection point.
-            int NbSinks = m_aEventSinkHelpers.Count;
+            int NbSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0; i < NbSinks; i++)
             {
                 // Retrieve the sink helper from the array list.
@@ -470,7 +470,7 @@ internal sealed class IBrivaviaOpenInterfaceEvents_V0220_EventProvider : IBrivav
         {
             // As in remove_diagEvent, the first match is removed and the loop breaks before the
             // stale count is used. Emptying the list releases the connection point.
-            int NbSinks = m_aEventSinkHelpers.Count;
+            int NbSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
             for (int i = 0; i < NbSinks; i++)
             {
                 // Retrieve the sink helper from the array list.
