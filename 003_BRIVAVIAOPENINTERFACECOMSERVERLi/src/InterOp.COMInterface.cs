@@ -86,7 +86,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -176,7 +176,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -239,7 +239,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -305,7 +305,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -371,7 +371,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -437,7 +437,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -503,7 +503,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -570,7 +570,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -814,7 +814,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -877,7 +877,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -936,7 +936,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -995,7 +995,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -1054,7 +1054,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
@@ -1113,7 +1113,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int eventCount = m_aEventSinkHelpers.Count;
+                int eventCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount))
                 {
