@@ -77,7 +77,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int count = m_aEventSinkHelpers.Count;
+					int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 					for (int index = 0; (index < count); index = (index + 1))
 					{
 						BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper = ((BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -147,7 +147,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int count = m_aEventSinkHelpers.Count;
+					int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 					for (int index = 0; (index < count); index = (index + 1))
 					{
 						BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper = ((BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -203,7 +203,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int count = m_aEventSinkHelpers.Count;
+					int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 					for (int index = 0; (index < count); index = (index + 1))
 					{
 						BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper = ((BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -259,7 +259,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int count = m_aEventSinkHelpers.Count;
+					int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 					for (int index = 0; (index < count); index = (index + 1))
 					{
 						BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper = ((BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -316,7 +316,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int count = m_aEventSinkHelpers.Count;
+					int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 					for (int index = 0; (index < count); index = (index + 1))
 					{
 						BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper = ((BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -372,7 +372,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int count = m_aEventSinkHelpers.Count;
+					int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 					for (int index = 0; (index < count); index = (index + 1))
 					{
 						BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper = ((BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -428,7 +428,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int count = m_aEventSinkHelpers.Count;
+					int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
 					for (int index = 0; (index < count); index = (index + 1))
 					{
 						BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper = ((BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper)(m_aEventSinkHelpers[index]));
