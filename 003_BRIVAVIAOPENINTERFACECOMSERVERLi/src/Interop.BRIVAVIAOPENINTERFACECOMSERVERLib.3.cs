@@ -81,7 +81,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
             try {
                 // Count is read before any removal. A value of 1 means the helper being removed is
                 // the last one.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper eventSinkHelper = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     // Only helpers created by add_dummy_V0230 have this field set, so handlers of
@@ -136,7 +136,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         public void remove_diagEvent(DIBrivaviaOpenInterfaceEvents_V0230_diagEventEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper eventSinkHelper = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((eventSinkHelper.m_diagEventDelegate != null) 
@@ -184,7 +184,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         public void remove_bgmRouting(DIBrivaviaOpenInterfaceEvents_V0230_bgmRoutingEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper eventSinkHelper = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((eventSinkHelper.m_bgmRoutingDelegate != null) 
@@ -232,7 +232,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         public void remove_connectionBroken(DIBrivaviaOpenInterfaceEvents_V0230_connectionBrokenEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper eventSinkHelper = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((eventSinkHelper.m_connectionBrokenDelegate != null) 
@@ -280,7 +280,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         public void remove_callState(DIBrivaviaOpenInterfaceEvents_V0230_callStateEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper eventSinkHelper = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((eventSinkHelper.m_callStateDelegate != null) 
@@ -328,7 +328,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         public void remove_evacAlarmState(DIBrivaviaOpenInterfaceEvents_V0230_evacAlarmStateEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper eventSinkHelper = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((eventSinkHelper.m_evacAlarmStateDelegate != null) 
@@ -376,7 +376,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         public void remove_faultAlarmState(DIBrivaviaOpenInterfaceEvents_V0230_faultAlarmStateEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper eventSinkHelper = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((eventSinkHelper.m_faultAlarmStateDelegate != null) 
@@ -424,7 +424,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         public void remove_resourceState(DIBrivaviaOpenInterfaceEvents_V0230_resourceStateEventHandler eventHandler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; (i < count); i = (i + 1)) {
                     DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper eventSinkHelper = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((eventSinkHelper.m_resourceStateDelegate != null) 
