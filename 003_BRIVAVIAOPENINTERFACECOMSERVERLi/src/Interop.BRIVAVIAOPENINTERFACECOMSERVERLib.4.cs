@@ -136,7 +136,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 					int iIndex = 0;
 					// The count is captured before removal. That lets the later check tell whether
 					// the list held exactly one sink.
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -214,7 +214,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -278,7 +278,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -342,7 +342,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -407,7 +407,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -569,7 +569,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -633,7 +633,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -694,7 +694,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -755,7 +755,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
@@ -816,7 +816,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 				try
 				{
 					int iIndex = 0;
-					int cnt = m_aEventSinkHelpers.Count;
+					int cnt = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					if (0 < cnt)
 					{
 						do 
