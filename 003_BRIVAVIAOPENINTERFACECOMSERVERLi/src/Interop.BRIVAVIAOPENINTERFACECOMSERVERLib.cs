@@ -158,7 +158,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper = (BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper)m_aEventSinkHelpers[index];
@@ -222,7 +222,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper = (BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper)m_aEventSinkHelpers[index];
@@ -274,7 +274,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper = (BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper)m_aEventSinkHelpers[index];
@@ -326,7 +326,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper = (BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper)m_aEventSinkHelpers[index];
@@ -378,7 +378,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper = (BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper)m_aEventSinkHelpers[index];
@@ -430,7 +430,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper = (BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0210_SinkHelper)m_aEventSinkHelpers[index];
