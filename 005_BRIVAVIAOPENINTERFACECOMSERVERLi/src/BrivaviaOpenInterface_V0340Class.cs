@@ -9,7 +9,7 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 	/// Guid, DispIds and parameter order must match the server's type library exactly, or calls
 	/// bind to the wrong method or fail at run time.
 	/// </summary>
-	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B61C0BA6-F574-43FB-BD32-95271117B560"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0340\x0BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0340\x0\x0")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B61C0BA6-F574-43FB-BD32-95271117B560"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BRIVAVIAOPENINTERFACECOMSERVERLib.DIBrivaviaOpenInterfaceEvents_V0340\0BRIVAVIAOPENINTERFACECOMSERVERLib.IBrivaviaOpenInterfaceEvents_V0340\0\0")]
 	public class BrivaviaOpenInterface_V0340Class : IBrivaviaOpenInterface_V0340, BrivaviaOpenInterface_V0340, DIBrivaviaOpenInterfaceEvents_V0340_Event, IBrivaviaOpenInterfaceEvents_V0340_Event
 	{
 		/// <summary>
