@@ -709,9 +709,40 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
             this.m_wkConnectionPointContainer = new System.WeakReference(((IConnectionPointContainer) (container)), false);
         }
         
+        /// <summary>
+        /// Unadvises every sink still registered and releases the connection point.
+        /// </summary>
+        private void ReleaseSinks()
+        {
+            bool obj_locked = false;
+            try
+            {
+                Monitor.Enter(this, ref obj_locked);
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper EventSink = ((DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper) (this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (obj_locked)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+        
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseSinks();
             // Keeps the garbage collector from running the finalizer after the cleanup has already
             // run here.
             System.GC.SuppressFinalize(this);
