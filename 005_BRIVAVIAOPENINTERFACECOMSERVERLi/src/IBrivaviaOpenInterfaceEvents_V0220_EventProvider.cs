@@ -385,10 +385,22 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)objSource, false);
         }
         /// <summary>
-        /// Only suppresses finalization. Sinks that are still advised stay connected until each
-        /// handler is removed.
+        /// Unadvises every sink that is still advised, releases the connection point and
+        /// suppresses finalization.
         /// </summary>
         public void Dispose() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index) {
+                        IBrivaviaOpenInterfaceEvents_V0220_SinkHelper eventSinkHelper = (IBrivaviaOpenInterfaceEvents_V0220_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
