@@ -55,7 +55,7 @@ namespace ServerDetector
                 EndpointAddress loEndpointAddress    = new EndpointAddress("net.tcp://localhost:9451/loggingapplicationserverdetector");
                 ChannelFactory<ILoggingApplicationServerDetector> loChannelFactory = new ChannelFactory<ILoggingApplicationServerDetector>(loNetTcpBinding, loEndpointAddress);
                 ILoggingApplicationServerDetector loLoggingApplicationServerDetectorChannel = loChannelFactory.CreateChannel();
-                loLoggingApplicationServerDetectorChannel.ToString();   // 'Call' the channel to see whether it's alive
+                ((IClientChannel)loLoggingApplicationServerDetectorChannel).Open();   // Open the channel to see whether it's alive
             }
             catch(TimeoutException)
             {
