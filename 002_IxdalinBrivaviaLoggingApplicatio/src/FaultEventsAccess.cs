@@ -326,7 +326,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 
 					for (int index = 0; index < itemCount; ++index)
 					{
-						changedData.Tables[tableName].Rows.Add(itemsToChange[index]);
+						changedData.Tables[tableName].ImportRow(itemsToChange[index]);
 					}
 
 					base.UpdateData(expiredEvents);
