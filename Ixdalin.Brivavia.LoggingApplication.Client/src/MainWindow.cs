@@ -1627,17 +1627,17 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 					}
 				}
 
-				DateTime tmp = dateSelection.StartDate;
-				DateTime tmp2;
-				tmp2 = dateSelection.EndDate;
-				if ( tmp > tmp2 )
+				DateTime startDate = dateSelection.StartDate;
+				DateTime endDate;
+				endDate = dateSelection.EndDate;
+				if ( startDate > endDate )
 				{
-					DateTime tmp3 = tmp2;
-					tmp2 = tmp;
-					tmp = tmp3;
+					DateTime earlierDate = endDate;
+					endDate = startDate;
+					startDate = earlierDate;
 				}
-				historicalStartDate = tmp;
-				historicalEndDate   = tmp2;
+				historicalStartDate = startDate;
+				historicalEndDate   = endDate;
 				
 				historicalEventsRefresh();
 
