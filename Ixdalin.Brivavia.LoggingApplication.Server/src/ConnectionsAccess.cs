@@ -115,9 +115,9 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                         informations.Add(new ConnectionInformation(ip, port, systemName, enabled));
                     }
                 }
-                ConnectionInformation[] cbis = new ConnectionInformation[informations.Count];
-                informations.CopyTo(cbis);
-                return cbis;
+                ConnectionInformation[] connectionInformations = new ConnectionInformation[informations.Count];
+                informations.CopyTo(connectionInformations);
+                return connectionInformations;
             }
         }
 

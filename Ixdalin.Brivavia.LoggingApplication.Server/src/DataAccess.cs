@@ -172,7 +172,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 
             // Primary key conditions are joined with AND. If no column is primary, the WHERE
             // clause is left empty, which makes the UPDATE and DELETE text invalid.
-            int where = 0;
+            int keyConditionsWritten = 0;
             StringBuilder whereString = new StringBuilder(" WHERE ");
             StringBuilder updateString = new StringBuilder(String.Format("UPDATE [{0}] SET ", this.tableName));
             for (int i = 0; i < columns.Length; i++)
@@ -182,8 +182,8 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                 {
                     whereString.Append(String.Format("([{0}] = ?)", columns[i].Name));
 
-                    where++;
-                    if (where < primaryCount)
+                    keyConditionsWritten++;
+                    if (keyConditionsWritten < primaryCount)
                     {
                         whereString.Append(" AND ");
                     }

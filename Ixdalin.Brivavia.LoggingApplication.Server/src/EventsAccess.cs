@@ -870,13 +870,13 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				dateTime.Month.ToString(), dateTime.Day.ToString(), dateTime.Year.ToString(),
 				dateTime.ToLongTimeString()
 			};
-			OleDbCommand select = new OleDbCommand(string.Format(format, splitDates), connection);
+			OleDbCommand batchDelete = new OleDbCommand(string.Format(format, splitDates), connection);
 
 			int eventsToCopy;
 			lock (dataAdapter)
 			{
 				connection.Open();
-				select.ExecuteNonQuery();
+				batchDelete.ExecuteNonQuery();
 				connection.Close();
 				// Accepting changes after the DELETE keeps the rows already deleted from being
 				// sent to the database again.

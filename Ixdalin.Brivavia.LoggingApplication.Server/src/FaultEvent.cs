@@ -176,21 +176,21 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                     break;
 
                 case EventType.MemoryError:
-                    StringBuilder sbb = new StringBuilder();
+                    StringBuilder memoryErrors = new StringBuilder();
                     // Gives "Flash", "Eeprom", both joined by ", ", or an empty string.
                     if (idiagEvent.isFlashMemoryError())
                     {
-                        sbb.Append(ServerApplication.getInstance().GetResourceString(FLASH));
+                        memoryErrors.Append(ServerApplication.getInstance().GetResourceString(FLASH));
                     }
                     if (idiagEvent.isEepromMemoryError())
                     {
-                        if (sbb.Length != 0)
+                        if (memoryErrors.Length != 0)
                         {
-                            sbb.Append(", ");
+                            memoryErrors.Append(", ");
                         }
-                        sbb.Append(ServerApplication.getInstance().GetResourceString(EEPROM));
+                        memoryErrors.Append(ServerApplication.getInstance().GetResourceString(EEPROM));
                     }
-                    extraInformation = sbb.ToString();
+                    extraInformation = memoryErrors.ToString();
                     break;
 
                 case EventType.PrerecordedMessagesNames:

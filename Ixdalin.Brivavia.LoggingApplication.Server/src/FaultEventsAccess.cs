@@ -487,21 +487,21 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 
 			if (dataRow != null)
 			{
-				bool equalValues = false;
+				bool valuesChanged = false;
 				object[] itemArray = dataRow.ItemArray;
 
 				object acknowledgeTime = AcknowledgeTime(faultEvent);
 				itemValue = acknowledgeTime; 
 				if (acknowledgeTime != null && !itemValue.Equals(itemArray[(int)FaultEventColumns.AcknowledgeTime]))
 				{
-					equalValues = true;
+					valuesChanged = true;
 					itemArray[(int)FaultEventColumns.AcknowledgeTime] = itemValue;
 				}
 
 				itemValue = faultEvent.AcknowledgeOriginator;
 				if (!itemValue.Equals(itemArray[(int)FaultEventColumns.AcknowledgeOriginator]))
 				{
-					equalValues = true;
+					valuesChanged = true;
 					itemArray[(int)FaultEventColumns.AcknowledgeOriginator] = faultEvent.AcknowledgeOriginator;
 				}
 
@@ -509,14 +509,14 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				itemValue = resolveTime;
 				if (resolveTime != null && !itemValue.Equals(itemArray[(int)FaultEventColumns.ResolveTime]))
 				{
-					equalValues = true;
+					valuesChanged = true;
 					itemArray[(int)FaultEventColumns.ResolveTime] = itemValue;
 				}
 
 				itemValue = faultEvent.ResolveOriginator;
 				if (!itemValue.Equals(itemArray[(int)FaultEventColumns.ResolveOriginator]))
 				{
-					equalValues = true;
+					valuesChanged = true;
 					itemArray[(int)FaultEventColumns.ResolveOriginator] = faultEvent.ResolveOriginator;
 				}
 
@@ -524,34 +524,34 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				itemValue = resetTime;
 				if (resetTime != null && !itemValue.Equals(itemArray[(int)FaultEventColumns.ResetTime]))
 				{
-					equalValues = true;
+					valuesChanged = true;
 					itemArray[(int)FaultEventColumns.ResetTime] = itemValue;
 				}
 
 				itemValue = faultEvent.ResetOriginator;
 				if (!itemValue.Equals(itemArray[(int)FaultEventColumns.ResetOriginator]))
 				{
-					equalValues = true;
+					valuesChanged = true;
 					itemArray[(int)FaultEventColumns.ResetOriginator] = faultEvent.ResetOriginator;
 				}
 
 				itemValue = TranslateEventItem.Status(faultEvent.Status);
 				if (!itemValue.Equals(itemArray[(int)FaultEventColumns.Status]))
 				{
-					equalValues = true;
+					valuesChanged = true;
 					itemArray[(int)FaultEventColumns.Status] = itemValue;
 				}
 
 				itemValue = faultEvent.ExtraInformation;
 				if (!itemValue.Equals(itemArray[(int)FaultEventColumns.ExtraInformation]))
 				{
-					equalValues = true;
+					valuesChanged = true;
 					itemArray[(int)FaultEventColumns.ExtraInformation] = itemValue;
 				}
 
 				// The item array is written back in one assignment so the row takes a single
 				// modification.
-				if (equalValues)
+				if (valuesChanged)
 				{
 					itemArray[(int)FaultEventColumns.Updated] = true;
 					dataRow.ItemArray = itemArray;

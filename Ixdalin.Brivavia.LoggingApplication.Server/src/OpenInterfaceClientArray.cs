@@ -322,14 +322,14 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
         /// <param name="arguments">Further details surrounding this event.</param>
         private void client_DiagEventChanged( object sender, DiagEventChangedEventArgs arguments )
         {
-            bool isNew;
+            bool existingEventChanged;
             DataRow row;
             int newSequenceNumber = int.MinValue;
             // The event is stored first; subscribers are told only when a row comes back.
-            row = LoggingApplicationDatabase.getInstance().UpdateEvent( arguments.Event, out isNew );
-            if (isNew)
+            row = LoggingApplicationDatabase.getInstance().UpdateEvent( arguments.Event, out existingEventChanged );
+            if (existingEventChanged)
             {
-                // A new row is signalled with sequence number 0; an updated row keeps
+                // A changed existing row is signalled with sequence number 0; a new row keeps
                 // int.MinValue.
                 newSequenceNumber = 0;
             }

@@ -148,12 +148,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
             DataGridColumnStyle columnStyle = viewConnections.TableStyles[tableName].GridColumnStyles[columnIndex];
 
             bool found = false;
-            int columnNumber = 1;
+            int suffixNumber = 1;
             object uniqueID = null;
             string candidate;
             do
             {
-                candidate = string.Format(@"{0} {1}", columnStyle.HeaderText, columnNumber);
+                candidate = string.Format(@"{0} {1}", columnStyle.HeaderText, suffixNumber);
 
                 if(valuesArrayList.Contains(candidate) == false)
                 {
@@ -165,7 +165,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                     uniqueID = candidate;
                 }
 
-                ++columnNumber;
+                ++suffixNumber;
             }
             while(found == false);
             return uniqueID;

@@ -96,7 +96,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 
 		public void GetStatus(out string[] currentStatus, out bool error)
 		{
-			ArrayList tempArrayList = new ArrayList();
+			ArrayList statusLines = new ArrayList();
 			error = true;
 			if ((status & Status.ConnectionLost) == Status.ConnectionLost)
 			{
@@ -104,33 +104,33 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				{
 					if ((ConnectionReason) entry.Value == ConnectionReason.BadCredentials)
 					{
-						tempArrayList.Add(String.Format(resourceManager.GetString(StatusMessage.SM_BadUserNamePassword.ToString()), entry.Key));
+						statusLines.Add(String.Format(resourceManager.GetString(StatusMessage.SM_BadUserNamePassword.ToString()), entry.Key));
 					}
 					else
 					{
-						tempArrayList.Add(String.Format(resourceManager.GetString(StatusMessage.SM_ConnectionLostPrefix.ToString()), entry.Key));
+						statusLines.Add(String.Format(resourceManager.GetString(StatusMessage.SM_ConnectionLostPrefix.ToString()), entry.Key));
 					}
 				}
 			}
 			if ((status & Status.SettingsChanged) == Status.SettingsChanged)
 			{
-				tempArrayList.Add(resourceManager.GetString(StatusMessage.SM_OptionsChanged.ToString()));
+				statusLines.Add(resourceManager.GetString(StatusMessage.SM_OptionsChanged.ToString()));
 			}
 			if ((status & Status.DatabaseCriticalSize) == Status.DatabaseCriticalSize)
 			{
-				tempArrayList.Add(resourceManager.GetString(StatusMessage.SM_DatabaseCriticalSize.ToString()));
+				statusLines.Add(resourceManager.GetString(StatusMessage.SM_DatabaseCriticalSize.ToString()));
 			}
 			if ((status & Status.OverflowCriticalSize) == Status.OverflowCriticalSize)
 			{
-				tempArrayList.Add(resourceManager.GetString(StatusMessage.SM_OverflowFileCriticalSize.ToString()));
+				statusLines.Add(resourceManager.GetString(StatusMessage.SM_OverflowFileCriticalSize.ToString()));
 			}
 			if (status == Status.OK)
 			{
 				error = false;
-				tempArrayList.Add(resourceManager.GetString(StatusMessage.SM_LoggingServerOk.ToString()));
+				statusLines.Add(resourceManager.GetString(StatusMessage.SM_LoggingServerOk.ToString()));
 			}
-			currentStatus = new string[tempArrayList.Count];
-			tempArrayList.CopyTo(currentStatus);
+			currentStatus = new string[statusLines.Count];
+			statusLines.CopyTo(currentStatus);
 		}
 
 		public string GetResourceString(string resource)
