@@ -1885,10 +1885,10 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 			{
 				try
 				{
-					Stream sourceFile;
-					if((sourceFile = saveFileDialog.OpenFile()) != null)
+					Stream exportFile;
+					if((exportFile = saveFileDialog.OpenFile()) != null)
 					{
-						StreamWriter      streamWriter  = new StreamWriter(sourceFile);
+						StreamWriter      streamWriter  = new StreamWriter(exportFile);
 						DataView          dataView      = null;
 						EventGroup        dataViewGroup = EventGroup.Fault;
 						string            mainPageText  = mainPage.SelectedTab.Text;
@@ -2291,12 +2291,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 			hData=new HistoryData();
 			if ( dSet.Tables[0].Rows.Count > 0 )
 			{
-				DataRow row1 = dSet.Tables[0].Rows[dSet.Tables[0].Rows.Count - 1];
-				DataRow row2 = dSet.Tables[0].Rows[0];
-				DateTime fromDateTime = (DateTime)row1.ItemArray[column];
-				DateTime toDateTime   = (DateTime)row2.ItemArray[column];
-				hData.startDate = toDateTime;
-				hData.endDate   = fromDateTime;
+				DataRow lastRow = dSet.Tables[0].Rows[dSet.Tables[0].Rows.Count - 1];
+				DataRow firstRow = dSet.Tables[0].Rows[0];
+				DateTime blockEnd   = (DateTime)lastRow.ItemArray[column];
+				DateTime blockStart = (DateTime)firstRow.ItemArray[column];
+				hData.startDate = blockStart;
+				hData.endDate   = blockEnd;
 				hData.nrEvents  = dSet.Tables[0].Rows.Count;
 			}
 			else
@@ -2651,23 +2651,23 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 		{
 			get
 			{
-				ArrayList selectedSystemNames = new ArrayList();
+				ArrayList configuredSystemNames = new ArrayList();
 				for ( int menuIndex = 0; menuIndex < menuSystem.MenuItems.Count - 2; menuIndex ++ )
 				{
 					int nextSpace = menuSystem.MenuItems[menuIndex].Text.IndexOf(" ");
 					if ( nextSpace >= 0 )
 					{
-						selectedSystemNames.Add(menuSystem.MenuItems[menuIndex].Text.Substring(nextSpace+1));
+						configuredSystemNames.Add(menuSystem.MenuItems[menuIndex].Text.Substring(nextSpace+1));
 					}
 					else
 					{
-						selectedSystemNames.Add(menuSystem.MenuItems[menuIndex].Text);
+						configuredSystemNames.Add(menuSystem.MenuItems[menuIndex].Text);
 					}
 				}
-				string[] selectedSystems = new string[selectedSystemNames.Count];
-				selectedSystemNames.CopyTo(selectedSystems);
+				string[] configuredSystems = new string[configuredSystemNames.Count];
+				configuredSystemNames.CopyTo(configuredSystems);
 		
-				return selectedSystems;
+				return configuredSystems;
 			}
 		}
 
@@ -2699,12 +2699,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 		{
 			this.Refresh();
 			// wait a tenth of a second for historical events
-			bool timeout = getHistoricalEvents.Join(100);
+			bool fetchFinished = getHistoricalEvents.Join(100);
 			if ( progress != null )
 			{
 				progress.ProgressValue += 1;
 			}
-			if ( timeout == true )
+			if ( fetchFinished == true )
 			{
 				// Set the progress to its maximum value, stop the timer
 				// and wait another 500mS before closing the progress window.
@@ -2975,12 +2975,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 				OptionsWindow optionsWindow = new OptionsWindow();
 
 				string serverName = optionsWindow.ServerName;
-				int semiColonIndex = serverName.LastIndexOf(":");
+				int colonIndex = serverName.LastIndexOf(":");
 				int actualPortNumber = DEFAULT_PORT_NUMBER;
-				if (semiColonIndex >= 0)
+				if (colonIndex >= 0)
 				{
-					actualPortNumber = int.Parse(serverName.Substring(semiColonIndex+1));
-					serverName = serverName.Substring(0, semiColonIndex);
+					actualPortNumber = int.Parse(serverName.Substring(colonIndex+1));
+					serverName = serverName.Substring(0, colonIndex);
 				}
 
 				// Activates the remoting object at the given URL.

@@ -197,10 +197,10 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 			float drawingWidth			= clipBounds.Width;
 			// Column share of the printable width, e.g. 0.25 of 800 gives 200; zero-width columns
 			// are neither measured nor drawn.
-			float drawingWidth1			= drawingWidth * fieldWidths[ fieldNumber ];
+			float fieldDrawingWidth			= drawingWidth * fieldWidths[ fieldNumber ];
 			SizeF measuredArea			= new SizeF(0,0);
 
-			if( drawingWidth1 != 0 ){
+			if( fieldDrawingWidth != 0 ){
 				// calculate the X position of this field
 				float x						= 0;
 				if( fieldNumber > 0 ){
@@ -211,7 +211,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 				// LayoutArea is the maximum size rectangle for this field
 				// Height is of no consequence since we are specifying InfiniteExtend to determine
 				// the height based upon the text and wrapping
-				SizeF layoutArea			= new SizeF( drawingWidth1, 0 );
+				SizeF layoutArea			= new SizeF( fieldDrawingWidth, 0 );
 				if( wrapping ){
 					// measure what is printed
 					measuredArea			= graphics.MeasureString( text, font, layoutArea );
