@@ -51,10 +51,7 @@ namespace LoggingApplicationServerDetector
                                                 typeof(LoggingApplicationServerDetector.DetectorHelper),
                                                 String.Format("tcp://localhost:{0}/DetectorHelper", DEFAULT_PORT_NUMBER));
 
-                // This statment is meaningless, it only to avoid the 
-                //    "warning CS0219: 
-                // which appears at compile time
-                String sString = aDetector.ToString();
+                aDetector.ToString();
             }
             catch (RemotingException)
             {

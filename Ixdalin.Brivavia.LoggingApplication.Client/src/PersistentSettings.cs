@@ -185,7 +185,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
                     // saved check state.
                     row = (PersistentData.SystemMenuRow)data.SystemMenu.Rows.Find(item.Text);
 					if(row != null){
-						item.Checked = (bool)row.Checked;
+						item.Checked = row.Checked;
 					}
 				}
 			}

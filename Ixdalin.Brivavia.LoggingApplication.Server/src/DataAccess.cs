@@ -112,8 +112,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
         {
             // Appends the data source to the designer-set connection string. That string already
             // ends in ';', so this must run only once per instance.
-            StringBuilder sb = new StringBuilder(String.Format("{0}Data Source={1}", this.connection.ConnectionString, dataSource));
-            this.connection.ConnectionString = sb.ToString();
+            this.connection.ConnectionString = String.Format("{0}Data Source={1}", this.connection.ConnectionString, dataSource);
 
             // Create column Mappings
             System.Data.Common.DataColumnMapping[] columnMap = new System.Data.Common.DataColumnMapping[columns.Length];

@@ -592,7 +592,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 					{
 						if (oleDbException.Errors.Count > 0)
 						{
-							duplicateError = oleDbException.Errors[0] as OleDbError;
+							duplicateError = oleDbException.Errors[0];
 						}
 					}
 				}
@@ -818,7 +818,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 		protected object[] GetPrimaryKeyValues(DiagEvent eventInfo)
 		{
 			// The order here must match the key columns of the table: system name, time, ID.
-			object[] primaryKeys = new object[3];	
+			object[] primaryKeys = new object[PRIMARY_KEY_NUMBER_OF_ITEMS];	
 			primaryKeys[0] = eventInfo.SystemName;
 			primaryKeys[1] = eventInfo.Time;
 			primaryKeys[2] = eventInfo.Id;
@@ -845,7 +845,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 			string newSelectCommand = selectCommand.CommandText;
 			// The maximum row count inside SELECT_TOP is replaced by the requested count. For
 			// example, 500 gives a TOP clause of 500 rows.
-			string topCount = Convert.ToString(SELECT_TOP).Replace(Convert.ToString(SELECT_TOP_MAXIMUM_NUMBER), maxRecentEvents.ToString());
+			string topCount = SELECT_TOP.Replace(Convert.ToString(SELECT_TOP_MAXIMUM_NUMBER), maxRecentEvents.ToString());
 			newSelectCommand = newSelectCommand.Replace(SELECT_TOP, topCount);
 			historicalSelect.CommandText = newSelectCommand;
 			return historicalSelect;
@@ -907,7 +907,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 			StringBuilder newSelectCommand = new StringBuilder(selectCommand.CommandText);
 
 			// Limit results to n rows per cycle
-			string topCount = Convert.ToString(SELECT_TOP).Replace(
+			string topCount = SELECT_TOP.Replace(
 				SELECT_TOP_MAXIMUM_NUMBER.ToString(), REMOVE_EXPIRED_EVENTS_NUMBER.ToString());
 			newSelectCommand = newSelectCommand.Replace(SELECT_TOP, topCount);
 

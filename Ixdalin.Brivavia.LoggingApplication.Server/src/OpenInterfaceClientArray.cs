@@ -264,7 +264,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                 lock( ConnectionBroken )
                 {
                     // Get list of clients to notify
-                    Delegate[] clientsToNotify = ( Delegate[] )ConnectionBroken.GetInvocationList(  );
+                    Delegate[] clientsToNotify = ConnectionBroken.GetInvocationList(  );
         	
                     foreach ( Delegate clientToNotify in clientsToNotify )
                     {
@@ -296,7 +296,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                 lock( ConnectionEstablished )
                 {
                     // Get list of clients to notify
-                    Delegate[] clientsToNotify = ( Delegate[] )ConnectionEstablished.GetInvocationList( );
+                    Delegate[] clientsToNotify = ConnectionEstablished.GetInvocationList( );
         	
                     foreach ( Delegate clientToNotify in clientsToNotify )
                     {
@@ -339,7 +339,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
                 lock( EventChanged )
                 {
                     // Get list of clients to notify
-                    Delegate[] clientsToNotify = ( Delegate[] )EventChanged.GetInvocationList();
+                    Delegate[] clientsToNotify = EventChanged.GetInvocationList();
 
                     foreach( Delegate clientToNotify in clientsToNotify )
                     {

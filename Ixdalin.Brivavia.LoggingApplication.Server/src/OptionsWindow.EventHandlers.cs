@@ -407,7 +407,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 
 		private void OverflowCriticalSizeError()
 		{
-			string message = string.Format(ServerApplication.getInstance().GetResourceString(INVALID_OVERFLOWFILE_VALUES), 100, MAXIMUM_OVERFLOW_CRITICAL_SIZE);
+			string message = string.Format(ServerApplication.getInstance().GetResourceString(INVALID_OVERFLOWFILE_VALUES), MINIMUM_OVERFLOW_CRITICAL_SIZE, MAXIMUM_OVERFLOW_CRITICAL_SIZE);
 			MessageBox.Show(this, message, "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
@@ -420,7 +420,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 			}
 			
 			int size = int.Parse(overflowCriticalSize.Text);
-			if (size < 100 || size > MAXIMUM_OVERFLOW_CRITICAL_SIZE)
+			if (size < MINIMUM_OVERFLOW_CRITICAL_SIZE || size > MAXIMUM_OVERFLOW_CRITICAL_SIZE)
 			{
 				OverflowCriticalSizeError();
 				return;
@@ -450,8 +450,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
         private void browseDatabaseFile_Click(object sender, System.EventArgs e)
 		{
 			OpenFileDialog fileDialog	= new OpenFileDialog();
-			string initialDirectory		= Application.StartupPath;
-			fileDialog.InitialDirectory = initialDirectory;
+			fileDialog.InitialDirectory = Application.StartupPath;
 			fileDialog.RestoreDirectory	= true;
 			fileDialog.Multiselect		= false;
 		    DialogResult dialogResult   = fileDialog.ShowDialog(this);
@@ -468,13 +467,13 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 
 		private void CriticalSizeError()
 		{
-			string message = string.Format(ServerApplication.getInstance().GetResourceString(INVALID_DATABASEFILE_VALUES), 100, MAXIMUM_DB_CRITICAL_SIZE);
+			string message = string.Format(ServerApplication.getInstance().GetResourceString(INVALID_DATABASEFILE_VALUES), MINIMUM_DB_CRITICAL_SIZE, MAXIMUM_DB_CRITICAL_SIZE);
 			MessageBox.Show(this, message, "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
 		private void MaxRecentEventsSizeError()
 		{
-			string message = string.Format(ServerApplication.getInstance().GetResourceString(INVALID_MAXRECENTEVENTS_VALUES), 1, MaxRecentEvents);
+			string message = string.Format(ServerApplication.getInstance().GetResourceString(INVALID_MAXRECENTEVENTS_VALUES), MIN_RECENT_EVENTS, MaxRecentEvents);
 			MessageBox.Show(this, message, "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
@@ -487,7 +486,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 			}
 			
 			int size = int.Parse(criticalSize.Text);
-			if (size < 100 || size > MAXIMUM_DB_CRITICAL_SIZE)
+			if (size < MINIMUM_DB_CRITICAL_SIZE || size > MAXIMUM_DB_CRITICAL_SIZE)
 			{
 				CriticalSizeError();
 				return;
@@ -525,7 +524,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 			}
 			
 			int size = int.Parse(maxRecentEvents.Text);
-			if (size < 1 || size > MaxRecentEvents)
+			if (size < MIN_RECENT_EVENTS || size > MaxRecentEvents)
 			{
 				MaxRecentEventsSizeError();
 				return;
