@@ -371,27 +371,27 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				endDate.ToLongTimeString()
 			};
 
-			StringBuilder where = new StringBuilder(string.Format(format, splitDates));
+			StringBuilder countQuery = new StringBuilder(string.Format(format, splitDates));
 
 			if (selectedSystems.Length > 0)
 			{
 				for (int j = 0; j < selectedSystems.Length; j++)
 				{
-					where.Append(string.Format("([{0}] = '{1}')", columns[(int)EventColumns.SystemName].Name, 
+					countQuery.Append(string.Format("([{0}] = '{1}')", columns[(int)EventColumns.SystemName].Name, 
 						EscapeSqlText(selectedSystems[j])));
 					if (j < selectedSystems.Length - 1)
 					{
-						where.Append(" OR ");
+						countQuery.Append(" OR ");
 					}
 				}
 			}
 			else
 			{
-				where.Append(string.Format("[{0}] = ''", columns[(int)EventColumns.SystemName].Name));
+				countQuery.Append(string.Format("[{0}] = ''", columns[(int)EventColumns.SystemName].Name));
 			}
-			where.Append("))");
+			countQuery.Append("))");
 
-			eventCountSelect.CommandText = where.ToString();
+			eventCountSelect.CommandText = countQuery.ToString();
 
 			DataSet countEvents = new DataSet();
 			lock (dataAdapter)
@@ -426,9 +426,9 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 				endDate.ToLongTimeString()
 			};
 			
-			StringBuilder where = new StringBuilder(string.Format(format, splitDates));
+			StringBuilder countQuery = new StringBuilder(string.Format(format, splitDates));
 
-			eventCountSelect.CommandText = where.ToString();
+			eventCountSelect.CommandText = countQuery.ToString();
 
 			DataSet countEvents = new DataSet();
 			lock (dataAdapter)
