@@ -456,9 +456,16 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         }
         
         public void Dispose() {
-            // Reflection on object.Finalize dispatches to this instance's Finalize override, so
-            // the finalizer's teardown runs now.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (DIBrivaviaOpenInterfaceEvents_V0230_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Called after that teardown so the garbage collector does not run the same teardown a
             // second time.
             System.GC.SuppressFinalize(this);

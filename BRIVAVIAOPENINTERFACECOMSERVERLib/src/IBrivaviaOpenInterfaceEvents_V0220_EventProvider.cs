@@ -508,7 +508,19 @@ internal sealed class IBrivaviaOpenInterfaceEvents_V0220_EventProvider : IBrivav
 
     public void Dispose() 
     {
-        Finalize(); 
+        lock (this)
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (IBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         // Keeps the runtime from finalizing this object again after Dispose.
         System.GC.SuppressFinalize(this);
     }

@@ -613,14 +613,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
         }
         
         /// <summary>
-        /// Dispose performs the finalization work now. SuppressFinalize then stops the garbage
-        /// collector from running it a second time. The order matters: suppressing first and then
-        /// throwing inside Finalize would skip nothing, but the cleanup would not be retried later
-        /// either.
+        /// Unadvises every sink that is still advised and releases the connection point.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IBrivaviaOpenInterfaceEvents_V0230_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1155,12 +1164,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
         }
         
         /// <summary>
-        /// Finalize runs first, and then SuppressFinalize prevents a second run by the garbage
-        /// collector.
+        /// Unadvises every sink that is still advised and releases the connection point.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DIBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -459,12 +459,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 			 return ;
 		}
 		/// <summary>
-		/// GC.SuppressFinalize after the explicit Finalize call keeps the finalizer from running a
-		/// second time for this instance.
+		/// Unadvises every sink that is still advised and releases the connection point.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (IBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 			 return ;
 		}

@@ -430,12 +430,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint ;
 
 		/// <summary>
-		/// C# cannot call Finalize directly, so it is invoked through reflection. Finalization is
-		/// then suppressed so the same cleanup does not run a second time on the finalizer thread.
+		/// Unadvises every sink that is still advised and releases the connection point.
 		/// </summary>
 		public void Dispose()
 		{
-			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null) ;
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (DIBrivaviaOpenInterfaceEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize( this) ;
 		}
 

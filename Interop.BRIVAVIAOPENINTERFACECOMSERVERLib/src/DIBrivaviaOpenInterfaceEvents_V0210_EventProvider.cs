@@ -301,12 +301,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
         }
 
         /// <summary>
-        /// Same order as the other Dispose: the cleanup runs first, then the finalizer is
-        /// suppressed.
+        /// Unadvises every sink that is still advised and releases the connection point.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DIBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 

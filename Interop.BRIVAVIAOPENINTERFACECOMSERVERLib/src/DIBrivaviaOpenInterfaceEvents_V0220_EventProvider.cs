@@ -402,8 +402,19 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 
         public void Dispose()
         {
-            // Runs the finalizer's cleanup now; C# does not allow calling Finalize directly.
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DIBrivaviaOpenInterfaceEvents_V0220_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Keeps the finalizer from running a second time at collection once Dispose has
             // already done the cleanup.
             GC.SuppressFinalize(this);

@@ -617,12 +617,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 		}
 
 		/// <summary>
-		/// Calls Finalize directly, then SuppressFinalize keeps the garbage collector from running
-		/// it a second time.
+		/// Unadvises every sink that is still advised and releases the connection point.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (DIBrivaviaOpenInterfaceEvents_V0300_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -964,7 +964,19 @@ internal sealed partial class DIBrivaviaOpenInterfaceEvents_V0330_EventProvider 
 
     public void Dispose()
     {
-        Finalize();
+        lock (this)
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (DIBrivaviaOpenInterfaceEvents_V0330_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         GC.SuppressFinalize(this);
     }
 }

@@ -414,12 +414,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
         }
 
         /// <summary>
-        /// Finalization is suppressed after the explicit cleanup so the garbage collector does not
-        /// finalize this object again.
+        /// Unadvises every sink that is still advised and releases the connection point.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DIBrivaviaOpenInterfaceEvents_V0340_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 

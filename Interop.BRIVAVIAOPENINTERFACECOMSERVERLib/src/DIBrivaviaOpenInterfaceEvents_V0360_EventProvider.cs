@@ -1033,11 +1033,19 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         }
 
         /// <summary>
-        /// Performs the same cleanup as the finalizer, then keeps the finalizer from running a
-        /// second time.
+        /// Unadvises every sink that is still advised and releases the connection point.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (DIBrivaviaOpenInterfaceEvents_V0360_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // This runs after the cleanup, so a throw during cleanup leaves finalization still
             // scheduled.
             GC.SuppressFinalize((object)this);

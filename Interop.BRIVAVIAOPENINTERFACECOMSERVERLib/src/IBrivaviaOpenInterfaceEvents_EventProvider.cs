@@ -403,12 +403,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint ;
 
 		/// <summary>
-		/// Runs Finalize through reflection and then suppresses the finalizer, so cleanup happens
-		/// once.
+		/// Unadvises every sink that is still advised and releases the connection point.
 		/// </summary>
 		public void Dispose()
 		{
-			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null) ;
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (IBrivaviaOpenInterfaceEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize( this) ;
 		}
 

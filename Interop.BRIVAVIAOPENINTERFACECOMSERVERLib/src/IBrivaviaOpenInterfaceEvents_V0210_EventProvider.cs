@@ -336,10 +336,19 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 
         public void Dispose()
         {
-            // Runs the finalizer's cleanup now, then keeps the GC from running it a second time.
-            // If Finalize throws, SuppressFinalize is not reached and the finalizer can still run
-            // later.
-            this.Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IBrivaviaOpenInterfaceEvents_V0210_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 

@@ -388,11 +388,19 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
 			m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) (connectionPointContainer)));
 		}
 		/// <summary>
-		/// Runs the cleanup routine directly. SuppressFinalize then stops the garbage collector
-		/// from running it a second time.
+		/// Unadvises every sink that is still advised and releases the connection point.
 		/// </summary>
 		public void Dispose() {
-			Finalize();
+			lock (this) {
+				if (m_ConnectionPoint != null) {
+					foreach (IBrivaviaOpenInterfaceEvents_V0300_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this);
 		}
 	}

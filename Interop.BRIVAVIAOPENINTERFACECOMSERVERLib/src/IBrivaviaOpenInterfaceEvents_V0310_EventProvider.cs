@@ -591,7 +591,19 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
 
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IBrivaviaOpenInterfaceEvents_V0310_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Suppressing finalization after the explicit call stops the finalizer from running a
             // second time when the object is collected.
             System.GC.SuppressFinalize(this);

@@ -676,11 +676,19 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib {
         }
         
         /// <summary>
-        /// Runs the finalization cleanup directly, then suppresses the finalizer so the cleanup
-        /// does not run a second time.
+        /// Unadvises every sink that is still advised and releases the connection point.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (IBrivaviaOpenInterfaceEvents_V0340_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1014,8 +1014,19 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
         // Dispose the instance.
         public void Dispose()
         {
-            // This runs the finalization logic directly.
-            Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IBrivaviaOpenInterfaceEvents_V0360_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // The finalizer is then suppressed so the garbage collector does not run the same
             // cleanup a second time for this instance.
             GC.SuppressFinalize(this);

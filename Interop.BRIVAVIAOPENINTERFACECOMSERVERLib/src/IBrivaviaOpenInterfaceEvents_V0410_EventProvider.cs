@@ -1250,14 +1250,23 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
         }
         
         /// <summary>
-        /// Runs the finalization cleanup now and then tells the GC not to run it again for this
-        /// instance.
+        /// Unadvises every sink that is still advised and releases the connection point.
         /// </summary>
         public void Dispose()
         {
-            // Finalize runs first, so the suppression follows only a cleanup that returned. If
-            // Finalize throws, the object stays on the finalization queue.
-            this.Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IBrivaviaOpenInterfaceEvents_V0410_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

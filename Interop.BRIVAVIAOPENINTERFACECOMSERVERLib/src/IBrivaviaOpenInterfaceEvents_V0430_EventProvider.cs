@@ -1026,7 +1026,19 @@ namespace BRIVAVIAOPENINTERFACECOMSERVERLib
         }
         public void Dispose()
         {
-            this.Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IBrivaviaOpenInterfaceEvents_V0430_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Suppressing finalization after the explicit call keeps the garbage collector from
             // invoking the finalizer a second time for this instance.
             System.GC.SuppressFinalize(this);
