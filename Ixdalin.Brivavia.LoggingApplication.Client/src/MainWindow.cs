@@ -1628,8 +1628,7 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 				}
 
 				DateTime startDate = dateSelection.StartDate;
-				DateTime endDate;
-				endDate = dateSelection.EndDate;
+				DateTime endDate = dateSelection.EndDate;
 				if ( startDate > endDate )
 				{
 					DateTime earlierDate = endDate;
