@@ -126,6 +126,56 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void PrintedGridPagesEachHoldTheirOwnRows()
+        {
+            // A grid printed as the viewer prints it: page 1 starts below the title lines, the pages
+            // after it at the top margin.
+            DataTable table = new DataTable("Events");
+            table.Columns.Add("Event Type");
+            DataGrid grid = new DataGrid();
+            DataGridTableStyle style = new DataGridTableStyle();
+            style.MappingName = "Events";
+            style.GridColumnStyles.Add(new DataGridTextBoxColumn());
+            style.GridColumnStyles[0].MappingName = "Event Type";
+            style.GridColumnStyles[0].HeaderText = "Event Type";
+            style.GridColumnStyles[0].Width = 100;
+            grid.TableStyles.Add(style);
+            using (Bitmap bitmap = new Bitmap(200, 400))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            using (Font font = new Font(FontFamily.GenericSansSerif, 10, GraphicsUnit.Pixel))
+            {
+                float rowHeight = graphics.MeasureString("Event", font, new SizeF(200, 0)).Height;
+                // Rows for three pages of which the last is short: two pages, were page 1 as long as the others.
+                int rowsPerPage = (int)((400 - 10) / rowHeight) - 1;
+                for (int i = 0; i < 2 * rowsPerPage - 3; i++)
+                {
+                    table.Rows.Add("Event " + i);
+                }
+                grid.DataSource = table.DefaultView;
+                RectangleF bounds = new RectangleF(0, 0, 200, 400);
+
+                PrinterHelper page = new PrinterHelper(graphics, 10, 0, bounds);
+                page.IncrementYPosition(300);
+                float gridStart = page.YPosition;
+                int pages = page.CalculateGridRequiredPages(grid, font, font, style, PrintRange.AllPages);
+                Assert.Equal(3, pages);
+                int printedRows = 0;
+                for (int pageNumber = 1; pageNumber <= pages; pageNumber++)
+                {
+                    if (pageNumber > 1)
+                    {
+                        page = new PrinterHelper(graphics, 10, gridStart, bounds);
+                    }
+                    float top = page.YPosition;
+                    page.DrawGridToPrinter(grid, font, font, style, pageNumber, PrintRange.AllPages);
+                    Assert.True(page.YPosition <= 400);
+                    printedRows += (int)Math.Round((page.YPosition - top) / rowHeight) - 1;
+                }
+                Assert.Equal(table.Rows.Count, printedRows);
+            }
+        }
+
+        [Fact]
         public void ViewerConnectsToTheServerNamedInOptionsAndTakesItsEventsLive()
         {
             // Another port than the default, as set in Options.

@@ -89,8 +89,12 @@ namespace Ixdalin.Brivavia.LoggingApplication.Client
 			if( pageNumber == 1 )
 				initialYOffset				= yPosition;
 
-			// determine required number of pages for print range
+			// determine required number of pages for print range, laid out from page 1's start as
+			// GetRowIndexAtStartOfPage lays it out, whichever page this is
+			float pageStartYPosition		= yPosition;
+			yPosition						= initialYOffset;
 			int numberOfRequiredPages		= CalculateGridRequiredPages( grid, headerFont, dataFont, tableStyle, printRange );
+			yPosition						= pageStartYPosition;
 			int nrColumns					= tableStyle.GridColumnStyles.Count;
 
 			// get the relative widths of the columns in the table style		

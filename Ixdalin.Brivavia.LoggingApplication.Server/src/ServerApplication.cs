@@ -8,6 +8,7 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.ServiceProcess;
+using System.Threading;
 using System.Windows.Forms;
 using Ixdalin.Brivavia.LoggingApplication.Library;
 using Configuration=System.Configuration;
@@ -235,13 +236,22 @@ namespace Ixdalin.Brivavia.LoggingApplication.Server
 		{
 			Log("Starting service");
 			base.OnStart(args);
-			Initialize();
+			// Initialize runs the message loop until the server ends: it runs on a thread of its own, so
+			// that OnStart returns to the service control manager.
+			Thread thread = new Thread(new ThreadStart(Initialize));
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.IsBackground = true;
+			thread.Start();
 		}
 
 		protected override void OnStop()
 		{
 			Log("Stopping service");
-			DeInitialize();
+			// Nothing was started when the Open Interface check failed.
+			if (clients != null)
+			{
+				DeInitialize();
+			}
 			base.OnStop();
 		}
 
